@@ -1,0 +1,1195 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace SelteNix
+{
+	[DesignerGenerated]
+	public class frmDBDetails : Form
+	{
+		private delegate void SetTextDel(Label Label, string Text);
+
+		private delegate void SetVisibleDel(Label Label, bool Visible);
+
+		private IContainer components;
+
+		[AccessedThroughProperty("picDB")]
+		private PictureBox _picDB;
+
+		[AccessedThroughProperty("lblE1")]
+		private Label _lblE1;
+
+		[AccessedThroughProperty("lblE2")]
+		private Label _lblE2;
+
+		[AccessedThroughProperty("txtHost")]
+		private TextBox _txtHost;
+
+		[AccessedThroughProperty("txtUsername")]
+		private TextBox _txtUsername;
+
+		[AccessedThroughProperty("lblE3")]
+		private Label _lblE3;
+
+		[AccessedThroughProperty("txtPassword")]
+		private TextBox _txtPassword;
+
+		[AccessedThroughProperty("lblE4")]
+		private Label _lblE4;
+
+		[AccessedThroughProperty("txtDatabase")]
+		private TextBox _txtDatabase;
+
+		[AccessedThroughProperty("lblE5")]
+		private Label _lblE5;
+
+		[AccessedThroughProperty("btnExit")]
+		private Button _btnExit;
+
+		[AccessedThroughProperty("btnOk")]
+		private Button _btnOk;
+
+		[AccessedThroughProperty("txtPort")]
+		private TextBox _txtPort;
+
+		[AccessedThroughProperty("lblPort")]
+		private Label _lblPort;
+
+		[AccessedThroughProperty("cmbSaved")]
+		private ComboBox _cmbSaved;
+
+		[AccessedThroughProperty("btnDelete")]
+		private Button _btnDelete;
+
+		[AccessedThroughProperty("chkComp")]
+		private CheckBox _chkComp;
+
+		[AccessedThroughProperty("lblChecking2")]
+		private Label _lblChecking2;
+
+		[AccessedThroughProperty("lblChecking1")]
+		private Label _lblChecking1;
+
+		[AccessedThroughProperty("lblFound")]
+		private Label _lblFound;
+
+		[AccessedThroughProperty("lbnDownload")]
+		private LinkLabel _lbnDownload;
+
+		[AccessedThroughProperty("bgwCheck")]
+		private BackgroundWorker _bgwCheck;
+
+		[AccessedThroughProperty("btnImport")]
+		private Button _btnImport;
+
+		[AccessedThroughProperty("opfImport")]
+		private OpenFileDialog _opfImport;
+
+		[AccessedThroughProperty("lblE6")]
+		private Label _lblE6;
+
+		private bool DontCall = false;
+
+		private int LastIndex = 0;
+
+		internal virtual PictureBox picDB
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _picDB;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_picDB = value;
+			}
+		}
+
+		internal virtual Label lblE1
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lblE1;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_lblE1 = value;
+			}
+		}
+
+		internal virtual Label lblE2
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lblE2;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_lblE2 = value;
+			}
+		}
+
+		internal virtual TextBox txtHost
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _txtHost;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_txtHost = value;
+			}
+		}
+
+		internal virtual TextBox txtUsername
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _txtUsername;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_txtUsername = value;
+			}
+		}
+
+		internal virtual Label lblE3
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lblE3;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_lblE3 = value;
+			}
+		}
+
+		internal virtual TextBox txtPassword
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _txtPassword;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_txtPassword = value;
+			}
+		}
+
+		internal virtual Label lblE4
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lblE4;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_lblE4 = value;
+			}
+		}
+
+		internal virtual TextBox txtDatabase
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _txtDatabase;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_txtDatabase = value;
+			}
+		}
+
+		internal virtual Label lblE5
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lblE5;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_lblE5 = value;
+			}
+		}
+
+		internal virtual Button btnExit
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _btnExit;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				EventHandler value2 = btnExit_Click;
+				if (_btnExit != null)
+				{
+					_btnExit.Click -= value2;
+				}
+				_btnExit = value;
+				if (_btnExit != null)
+				{
+					_btnExit.Click += value2;
+				}
+			}
+		}
+
+		internal virtual Button btnOk
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _btnOk;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				EventHandler value2 = btnOk_Click;
+				if (_btnOk != null)
+				{
+					_btnOk.Click -= value2;
+				}
+				_btnOk = value;
+				if (_btnOk != null)
+				{
+					_btnOk.Click += value2;
+				}
+			}
+		}
+
+		internal virtual TextBox txtPort
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _txtPort;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				EventHandler value2 = txtPort_Leave;
+				if (_txtPort != null)
+				{
+					_txtPort.Leave -= value2;
+				}
+				_txtPort = value;
+				if (_txtPort != null)
+				{
+					_txtPort.Leave += value2;
+				}
+			}
+		}
+
+		internal virtual Label lblPort
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lblPort;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_lblPort = value;
+			}
+		}
+
+		internal virtual ComboBox cmbSaved
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _cmbSaved;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				EventHandler eventHandler = cmbSaved_SelectedIndexChanged;
+				if (_cmbSaved != null)
+				{
+					_cmbSaved.SelectedIndexChanged -= eventHandler;
+				}
+				_cmbSaved = value;
+				if (_cmbSaved != null)
+				{
+					_cmbSaved.SelectedIndexChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnDelete
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _btnDelete;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				EventHandler value2 = btnDelete_Click;
+				if (_btnDelete != null)
+				{
+					_btnDelete.Click -= value2;
+				}
+				_btnDelete = value;
+				if (_btnDelete != null)
+				{
+					_btnDelete.Click += value2;
+				}
+			}
+		}
+
+		internal virtual CheckBox chkComp
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _chkComp;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				EventHandler value2 = chkComp_CheckedChanged;
+				if (_chkComp != null)
+				{
+					_chkComp.CheckedChanged -= value2;
+				}
+				_chkComp = value;
+				if (_chkComp != null)
+				{
+					_chkComp.CheckedChanged += value2;
+				}
+			}
+		}
+
+		internal virtual Label lblChecking2
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lblChecking2;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_lblChecking2 = value;
+			}
+		}
+
+		internal virtual Label lblChecking1
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lblChecking1;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_lblChecking1 = value;
+			}
+		}
+
+		internal virtual Label lblFound
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lblFound;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				EventHandler value2 = lblFound_Click;
+				if (_lblFound != null)
+				{
+					_lblFound.Click -= value2;
+				}
+				_lblFound = value;
+				if (_lblFound != null)
+				{
+					_lblFound.Click += value2;
+				}
+			}
+		}
+
+		internal virtual LinkLabel lbnDownload
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lbnDownload;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				LinkLabelLinkClickedEventHandler value2 = lbnDownload_LinkClicked;
+				if (_lbnDownload != null)
+				{
+					_lbnDownload.LinkClicked -= value2;
+				}
+				_lbnDownload = value;
+				if (_lbnDownload != null)
+				{
+					_lbnDownload.LinkClicked += value2;
+				}
+			}
+		}
+
+		internal virtual BackgroundWorker bgwCheck
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _bgwCheck;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				DoWorkEventHandler value2 = bgwCheck_DoWork;
+				if (_bgwCheck != null)
+				{
+					_bgwCheck.DoWork -= value2;
+				}
+				_bgwCheck = value;
+				if (_bgwCheck != null)
+				{
+					_bgwCheck.DoWork += value2;
+				}
+			}
+		}
+
+		internal virtual Button btnImport
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _btnImport;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				EventHandler value2 = btnImport_Click;
+				if (_btnImport != null)
+				{
+					_btnImport.Click -= value2;
+				}
+				_btnImport = value;
+				if (_btnImport != null)
+				{
+					_btnImport.Click += value2;
+				}
+			}
+		}
+
+		internal virtual OpenFileDialog opfImport
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _opfImport;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_opfImport = value;
+			}
+		}
+
+		internal virtual Label lblE6
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _lblE6;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode]
+			set
+			{
+				_lblE6 = value;
+			}
+		}
+
+		public frmDBDetails()
+		{
+			base.Load += frmDBDetails_Load;
+			InitializeComponent();
+		}
+
+		[DebuggerNonUserCode]
+		protected override void Dispose(bool disposing)
+		{
+			try
+			{
+				if (disposing && components != null)
+				{
+					components.Dispose();
+				}
+			}
+			finally
+			{
+				base.Dispose(disposing);
+			}
+		}
+
+		[DebuggerStepThrough]
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDBDetails));
+			lblE1 = new System.Windows.Forms.Label();
+			lblE2 = new System.Windows.Forms.Label();
+			txtHost = new System.Windows.Forms.TextBox();
+			txtUsername = new System.Windows.Forms.TextBox();
+			lblE3 = new System.Windows.Forms.Label();
+			txtPassword = new System.Windows.Forms.TextBox();
+			lblE4 = new System.Windows.Forms.Label();
+			txtDatabase = new System.Windows.Forms.TextBox();
+			lblE5 = new System.Windows.Forms.Label();
+			btnExit = new System.Windows.Forms.Button();
+			btnOk = new System.Windows.Forms.Button();
+			txtPort = new System.Windows.Forms.TextBox();
+			lblPort = new System.Windows.Forms.Label();
+			cmbSaved = new System.Windows.Forms.ComboBox();
+			btnDelete = new System.Windows.Forms.Button();
+			picDB = new System.Windows.Forms.PictureBox();
+			chkComp = new System.Windows.Forms.CheckBox();
+			lblChecking2 = new System.Windows.Forms.Label();
+			lblChecking1 = new System.Windows.Forms.Label();
+			lblFound = new System.Windows.Forms.Label();
+			lbnDownload = new System.Windows.Forms.LinkLabel();
+			bgwCheck = new System.ComponentModel.BackgroundWorker();
+			btnImport = new System.Windows.Forms.Button();
+			opfImport = new System.Windows.Forms.OpenFileDialog();
+			lblE6 = new System.Windows.Forms.Label();
+			((System.ComponentModel.ISupportInitialize)picDB).BeginInit();
+			SuspendLayout();
+			lblE1.AutoSize = true;
+			lblE1.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 177);
+			lblE1.Location = new System.Drawing.Point(73, 15);
+			lblE1.Name = "lblE1";
+			lblE1.Size = new System.Drawing.Size(236, 13);
+			lblE1.TabIndex = 1;
+			lblE1.Text = "Please enter database login information:";
+			lblE2.AutoSize = true;
+			lblE2.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+			lblE2.Location = new System.Drawing.Point(75, 67);
+			lblE2.Name = "lblE2";
+			lblE2.Size = new System.Drawing.Size(33, 13);
+			lblE2.TabIndex = 2;
+			lblE2.Text = "Host:";
+			txtHost.Location = new System.Drawing.Point(76, 83);
+			txtHost.Name = "txtHost";
+			txtHost.Size = new System.Drawing.Size(172, 21);
+			txtHost.TabIndex = 3;
+			txtUsername.Location = new System.Drawing.Point(76, 135);
+			txtUsername.Name = "txtUsername";
+			txtUsername.Size = new System.Drawing.Size(233, 21);
+			txtUsername.TabIndex = 5;
+			lblE3.AutoSize = true;
+			lblE3.Location = new System.Drawing.Point(75, 119);
+			lblE3.Name = "lblE3";
+			lblE3.Size = new System.Drawing.Size(59, 13);
+			lblE3.TabIndex = 4;
+			lblE3.Text = "Username:";
+			txtPassword.Location = new System.Drawing.Point(76, 184);
+			txtPassword.Name = "txtPassword";
+			txtPassword.Size = new System.Drawing.Size(233, 21);
+			txtPassword.TabIndex = 7;
+			txtPassword.UseSystemPasswordChar = true;
+			lblE4.AutoSize = true;
+			lblE4.Location = new System.Drawing.Point(75, 168);
+			lblE4.Name = "lblE4";
+			lblE4.Size = new System.Drawing.Size(57, 13);
+			lblE4.TabIndex = 6;
+			lblE4.Text = "Password:";
+			txtDatabase.Location = new System.Drawing.Point(76, 239);
+			txtDatabase.Name = "txtDatabase";
+			txtDatabase.Size = new System.Drawing.Size(233, 21);
+			txtDatabase.TabIndex = 9;
+			lblE5.AutoSize = true;
+			lblE5.Location = new System.Drawing.Point(75, 223);
+			lblE5.Name = "lblE5";
+			lblE5.Size = new System.Drawing.Size(57, 13);
+			lblE5.TabIndex = 8;
+			lblE5.Text = "Database:";
+			btnExit.Location = new System.Drawing.Point(76, 324);
+			btnExit.Name = "btnExit";
+			btnExit.Size = new System.Drawing.Size(75, 23);
+			btnExit.TabIndex = 10;
+			btnExit.Text = "Exit";
+			btnExit.UseVisualStyleBackColor = true;
+			btnOk.Location = new System.Drawing.Point(234, 324);
+			btnOk.Name = "btnOk";
+			btnOk.Size = new System.Drawing.Size(75, 23);
+			btnOk.TabIndex = 11;
+			btnOk.Text = "Proceed";
+			btnOk.UseVisualStyleBackColor = true;
+			txtPort.Location = new System.Drawing.Point(254, 83);
+			txtPort.Name = "txtPort";
+			txtPort.Size = new System.Drawing.Size(55, 21);
+			txtPort.TabIndex = 13;
+			lblPort.AutoSize = true;
+			lblPort.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+			lblPort.Location = new System.Drawing.Point(251, 67);
+			lblPort.Name = "lblPort";
+			lblPort.Size = new System.Drawing.Size(31, 13);
+			lblPort.TabIndex = 12;
+			lblPort.Text = "Port:";
+			cmbSaved.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			cmbSaved.FormattingEnabled = true;
+			cmbSaved.Location = new System.Drawing.Point(76, 36);
+			cmbSaved.Name = "cmbSaved";
+			cmbSaved.Size = new System.Drawing.Size(152, 21);
+			cmbSaved.TabIndex = 14;
+			btnDelete.Location = new System.Drawing.Point(234, 34);
+			btnDelete.Name = "btnDelete";
+			btnDelete.Size = new System.Drawing.Size(75, 23);
+			btnDelete.TabIndex = 15;
+			btnDelete.Text = "Delete";
+			btnDelete.UseVisualStyleBackColor = true;
+			picDB.Image = SelteNix.My.Resources.Resources.ico_data_into;
+			picDB.Location = new System.Drawing.Point(12, 12);
+			picDB.Name = "picDB";
+			picDB.Size = new System.Drawing.Size(47, 50);
+			picDB.TabIndex = 0;
+			picDB.TabStop = false;
+			chkComp.AutoSize = true;
+			chkComp.Location = new System.Drawing.Point(78, 272);
+			chkComp.Name = "chkComp";
+			chkComp.Size = new System.Drawing.Size(154, 17);
+			chkComp.TabIndex = 16;
+			chkComp.Text = "Disable Compatibly Tester.";
+			chkComp.UseVisualStyleBackColor = true;
+			lblChecking2.AutoSize = true;
+			lblChecking2.Location = new System.Drawing.Point(86, 355);
+			lblChecking2.Name = "lblChecking2";
+			lblChecking2.Size = new System.Drawing.Size(140, 13);
+			lblChecking2.TabIndex = 17;
+			lblChecking2.Text = "Checking for new version...";
+			lblChecking2.Visible = false;
+			lblChecking1.AutoSize = true;
+			lblChecking1.Font = new System.Drawing.Font("Tahoma", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 177);
+			lblChecking1.Location = new System.Drawing.Point(62, 348);
+			lblChecking1.Name = "lblChecking1";
+			lblChecking1.Size = new System.Drawing.Size(24, 19);
+			lblChecking1.TabIndex = 18;
+			lblChecking1.Text = "...";
+			lblChecking1.Visible = false;
+			lblFound.AutoSize = true;
+			lblFound.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 177);
+			lblFound.Location = new System.Drawing.Point(83, 348);
+			lblFound.Name = "lblFound";
+			lblFound.Size = new System.Drawing.Size(186, 13);
+			lblFound.TabIndex = 19;
+			lblFound.Text = "A new version have been found!";
+			lblFound.Visible = false;
+			lbnDownload.AutoSize = true;
+			lbnDownload.Location = new System.Drawing.Point(84, 361);
+			lbnDownload.Name = "lbnDownload";
+			lbnDownload.Size = new System.Drawing.Size(80, 13);
+			lbnDownload.TabIndex = 20;
+			lbnDownload.TabStop = true;
+			lbnDownload.Text = "Download Here";
+			lbnDownload.Visible = false;
+			bgwCheck.WorkerReportsProgress = true;
+			bgwCheck.WorkerSupportsCancellation = true;
+			btnImport.Location = new System.Drawing.Point(157, 324);
+			btnImport.Name = "btnImport";
+			btnImport.Size = new System.Drawing.Size(71, 23);
+			btnImport.TabIndex = 21;
+			btnImport.Text = "Import";
+			btnImport.UseVisualStyleBackColor = true;
+			lblE6.Font = new System.Drawing.Font("Tahoma", 6.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+			lblE6.Location = new System.Drawing.Point(74, 298);
+			lblE6.Name = "lblE6";
+			lblE6.Size = new System.Drawing.Size(243, 24);
+			lblE6.TabIndex = 22;
+			lblE6.Text = "Having problems? Try importing the settings from Ascent configurations file (\"Import\" button).";
+			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			base.ClientSize = new System.Drawing.Size(333, 380);
+			base.Controls.Add(lblE6);
+			base.Controls.Add(btnImport);
+			base.Controls.Add(lbnDownload);
+			base.Controls.Add(lblFound);
+			base.Controls.Add(lblChecking1);
+			base.Controls.Add(lblChecking2);
+			base.Controls.Add(chkComp);
+			base.Controls.Add(btnDelete);
+			base.Controls.Add(cmbSaved);
+			base.Controls.Add(txtPort);
+			base.Controls.Add(lblPort);
+			base.Controls.Add(btnOk);
+			base.Controls.Add(btnExit);
+			base.Controls.Add(txtDatabase);
+			base.Controls.Add(lblE5);
+			base.Controls.Add(txtPassword);
+			base.Controls.Add(lblE4);
+			base.Controls.Add(txtUsername);
+			base.Controls.Add(lblE3);
+			base.Controls.Add(txtHost);
+			base.Controls.Add(lblE2);
+			base.Controls.Add(lblE1);
+			base.Controls.Add(picDB);
+			base.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);
+			base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+			base.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
+			base.MaximizeBox = false;
+			base.MinimizeBox = false;
+			base.Name = "frmDBDetails";
+			base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			Text = "Database Details";
+			((System.ComponentModel.ISupportInitialize)picDB).EndInit();
+			ResumeLayout(false);
+			PerformLayout();
+		}
+
+		public string GetContents(string URL)
+		{
+			char[] array;
+			int num2;
+			string text = "";
+			System.Net.WebRequest webRequest = System.Net.WebRequest.Create(URL);
+			System.Net.WebResponse response = webRequest.GetResponse();
+			System.IO.Stream responseStream = response.GetResponseStream();
+			System.Text.Encoding encoding = System.Text.Encoding.GetEncoding("utf-8");
+			System.IO.StreamReader streamReader = new System.IO.StreamReader(responseStream, encoding);
+			array = new char[257];
+			num2 = streamReader.Read(array, 0, 256);
+			while (num2 > 0)
+			{
+				string str = new string(array, 0, num2);
+				text += str;
+				num2 = streamReader.Read(array, 0, 256);
+				System.Windows.Forms.Application.DoEvents();
+			}
+			streamReader.Close();
+			response.Close();
+			return text;
+		}
+
+		public void UpdateDetails(bool Add)
+		{
+			string[] array = SelteNix.My.MySettingsProperty.Settings.username.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] array2 = SelteNix.My.MySettingsProperty.Settings.password.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] array3 = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] array4 = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] array5 = SelteNix.My.MySettingsProperty.Settings.port.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			if (LastIndex != checked(cmbSaved.Items.Count - 1))
+			{
+				SelteNix.My.MySettingsProperty.Settings.username = "";
+				SelteNix.My.MySettingsProperty.Settings.password = "";
+				SelteNix.My.MySettingsProperty.Settings.database = "";
+				SelteNix.My.MySettingsProperty.Settings.host = "";
+				SelteNix.My.MySettingsProperty.Settings.port = "";
+				int num = 0;
+				int num2 = checked((int)unchecked(array.Length - 1));
+				int num3 = num;
+				while (num3 <= num2)
+				{
+					if (num3 != 0)
+					{
+						SelteNix.My.MySettings settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.username += "\u000F";
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.password += "\u000F";
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.database += "\u000F";
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.host += "\u000F";
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.port += "\u000F";
+					}
+					if (num3 == LastIndex)
+					{
+						SelteNix.My.MySettings settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.username += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtUsername.Text, "", TextCompare: false) == 0, '\u0010', txtUsername.Text));
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.password += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPassword.Text, "", TextCompare: false) == 0, '\u0010', txtPassword.Text));
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.database += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtDatabase.Text, "", TextCompare: false) == 0, '\u0010', txtDatabase.Text));
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.host += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtHost.Text, "", TextCompare: false) == 0, '\u0010', txtHost.Text));
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.port += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPort.Text, "", TextCompare: false) == 0, '\u0010', txtPort.Text));
+					}
+					else
+					{
+						SelteNix.My.MySettings settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.username += array[num3];
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.password += array2[num3];
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.database += array3[num3];
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.host += array4[num3];
+						settings = SelteNix.My.MySettingsProperty.Settings;
+						settings.port += array5[num3];
+					}
+					num3 = checked((int)unchecked(num3 + 1));
+				}
+			}
+			else if (Add)
+			{
+				if (Operators.CompareString(SelteNix.My.MySettingsProperty.Settings.username, "", TextCompare: false) != 0)
+				{
+					SelteNix.My.MySettings settings = SelteNix.My.MySettingsProperty.Settings;
+					settings.username += "\u000F";
+					settings = SelteNix.My.MySettingsProperty.Settings;
+					settings.password += "\u000F";
+					settings = SelteNix.My.MySettingsProperty.Settings;
+					settings.database += "\u000F";
+					settings = SelteNix.My.MySettingsProperty.Settings;
+					settings.host += "\u000F";
+					settings = SelteNix.My.MySettingsProperty.Settings;
+					settings.port += "\u000F";
+				}
+				SelteNix.My.MySettings settings2 = SelteNix.My.MySettingsProperty.Settings;
+				settings2.username += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtUsername.Text, "", TextCompare: false) == 0, '\u0010', txtUsername.Text));
+				settings2 = SelteNix.My.MySettingsProperty.Settings;
+				settings2.password += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPassword.Text, "", TextCompare: false) == 0, '\u0010', txtPassword.Text));
+				settings2 = SelteNix.My.MySettingsProperty.Settings;
+				settings2.database += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtDatabase.Text, "", TextCompare: false) == 0, '\u0010', txtDatabase.Text));
+				settings2 = SelteNix.My.MySettingsProperty.Settings;
+				settings2.host += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtHost.Text, "", TextCompare: false) == 0, '\u0010', txtHost.Text));
+				settings2 = SelteNix.My.MySettingsProperty.Settings;
+				settings2.port += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPort.Text, "", TextCompare: false) == 0, '\u0010', txtPort.Text));
+			}
+			int selectedIndex = cmbSaved.SelectedIndex;
+			cmbSaved.Items.Clear();
+			string[] array6 = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] array7 = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			int num4 = 0;
+			int num5 = checked((int)unchecked(array6.Length - 1));
+			int num6 = num4;
+			while (num6 <= num5)
+			{
+				cmbSaved.Items.Add("'" + Conversions.ToString(Interaction.IIf(Operators.CompareString(array6[num6], "\u0010", TextCompare: false) == 0, "", array6[num6])) + "' on '" + Conversions.ToString(Interaction.IIf(Operators.CompareString(array7[num6], "\u0010", TextCompare: false) == 0, "", array7[num6])) + "'");
+				num6 = checked((int)unchecked(num6 + 1));
+			}
+			cmbSaved.Items.Add("New Connection");
+			LastIndex = selectedIndex;
+			DontCall = true;
+			cmbSaved.SelectedIndex = selectedIndex;
+			DontCall = false;
+		}
+
+		private void frmDBDetails_Load(object sender, EventArgs e)
+		{
+			chkComp.CheckState = CheckState.Checked;
+			chkComp.Enabled = false;
+			Application.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
+			SelteNix.My.MySettingsProperty.Settings.Reload();
+			string[] array = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] array2 = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			int num = 0;
+			int num2 = checked((int)unchecked(array.Length - 1));
+			int num3 = num;
+			while (num3 <= num2)
+			{
+				cmbSaved.Items.Add("'" + Conversions.ToString(Interaction.IIf(Operators.CompareString(array[num3], "\u0010", TextCompare: false) == 0, "", array[num3])) + "' on '" + Conversions.ToString(Interaction.IIf(Operators.CompareString(array2[num3], "\u0010", TextCompare: false) == 0, "", array2[num3])) + "'");
+				num3 = checked((int)unchecked(num3 + 1));
+			}
+			cmbSaved.Items.Add("New Connection");
+			LastIndex = checked(cmbSaved.Items.Count - 1);
+			cmbSaved.SelectedIndex = 0;
+			chkComp.Checked = SelteNix.My.MySettingsProperty.Settings.disable_comp;
+			bgwCheck.RunWorkerAsync();
+		}
+
+		private void btnExit_Click(object sender, EventArgs e)
+		{
+			ProjectData.EndApp();
+		}
+
+		private void btnOk_Click(object sender, EventArgs e)
+		{
+			LastIndex = cmbSaved.SelectedIndex;
+			UpdateDetails(true);
+			SelteNix.My.MySettingsProperty.Settings.Save();
+			mdlMain.Username = txtUsername.Text;
+			mdlMain.Password = txtPassword.Text;
+			mdlMain.DB = txtDatabase.Text;
+			mdlMain.Host = txtHost.Text;
+			mdlMain.Port = Conversions.ToInteger(txtPort.Text);
+			Enabled = false;
+			frmEditor frmEditor = SelteNix.My.MyProject.Forms.frmEditor;
+			string[] obj = new string[5]
+			{
+				"Flexible DB Editor (2.0.2) - Database '",
+				mdlMain.DB,
+				"' on '",
+				mdlMain.Host,
+				"'"
+			};
+			frmEditor.Text = string.Concat(obj);
+			if (!mdlMain.ConnectToDB())
+			{
+				Interaction.MsgBox("Error while connecting. Two possible problems:\r\n1. The input is wrong. Database connection details suppose to be the same as inside the Ascent config file (and programs like SQLyog).\r\n2. Check if your server is running (WAMP, Apache, etc).", MsgBoxStyle.Critical, "Error");
+				Enabled = true;
+				return;
+			}
+			if (!chkComp.Checked)
+			{
+				SelteNix.My.MyProject.Forms.frmCompatiblyTester.Show();
+				return;
+			}
+			SelteNix.My.MyProject.Forms.frmEditor.Show();
+			Close();
+		}
+
+		private void txtPort_Leave(object sender, EventArgs e)
+		{
+			try
+			{
+				_ = Conversions.ToInteger(txtPort.Text) != 0;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				txtPort.Focus();
+				Interaction.MsgBox("Please check the value you entered.\r\nDefault Port: 3306", MsgBoxStyle.Exclamation, "Incorrect Value");
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void cmbSaved_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (DontCall)
+			{
+				return;
+			}
+			UpdateDetails(false);
+			if (cmbSaved.SelectedIndex == checked(cmbSaved.Items.Count - 1))
+			{
+				txtUsername.Text = "";
+				txtPassword.Text = "";
+				txtDatabase.Text = "";
+				txtHost.Text = "localhost";
+				txtPort.Text = Conversions.ToString(3306);
+			}
+			else
+			{
+				string text = ((Operators.CompareString(SelteNix.My.MySettingsProperty.Settings.username, "", TextCompare: false) == 0) ? "" : SelteNix.My.MySettingsProperty.Settings.username.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries)[cmbSaved.SelectedIndex]);
+				txtUsername.Text = Conversions.ToString(Interaction.IIf(Operators.CompareString(text, "\u0010", TextCompare: false) == 0, "", text));
+				text = ((Operators.CompareString(SelteNix.My.MySettingsProperty.Settings.password, "", TextCompare: false) == 0) ? "" : SelteNix.My.MySettingsProperty.Settings.password.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries)[cmbSaved.SelectedIndex]);
+				txtPassword.Text = Conversions.ToString(Interaction.IIf(Operators.CompareString(text, "\u0010", TextCompare: false) == 0, "", text));
+				text = ((Operators.CompareString(SelteNix.My.MySettingsProperty.Settings.database, "", TextCompare: false) == 0) ? "" : SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries)[cmbSaved.SelectedIndex]);
+				txtDatabase.Text = Conversions.ToString(Interaction.IIf(Operators.CompareString(text, "\u0010", TextCompare: false) == 0, "", text));
+				text = ((Operators.CompareString(SelteNix.My.MySettingsProperty.Settings.host, "", TextCompare: false) == 0) ? "" : SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries)[cmbSaved.SelectedIndex]);
+				txtHost.Text = Conversions.ToString(Interaction.IIf(Operators.CompareString(text, "\u0010", TextCompare: false) == 0, "", text));
+				text = ((Operators.CompareString(SelteNix.My.MySettingsProperty.Settings.port, "", TextCompare: false) == 0) ? "" : SelteNix.My.MySettingsProperty.Settings.port.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries)[cmbSaved.SelectedIndex]);
+				txtPort.Text = Conversions.ToString(Interaction.IIf(Operators.CompareString(text, "\u0010", TextCompare: false) == 0, "", text));
+			}
+			LastIndex = cmbSaved.SelectedIndex;
+		}
+
+		private void btnDelete_Click(object sender, EventArgs e)
+		{
+			string[] array = SelteNix.My.MySettingsProperty.Settings.username.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] array2 = SelteNix.My.MySettingsProperty.Settings.password.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] array3 = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] array4 = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] array5 = SelteNix.My.MySettingsProperty.Settings.port.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			if (cmbSaved.SelectedIndex != checked(cmbSaved.Items.Count - 1))
+			{
+				SelteNix.My.MySettingsProperty.Settings.username = "";
+				SelteNix.My.MySettingsProperty.Settings.password = "";
+				SelteNix.My.MySettingsProperty.Settings.database = "";
+				SelteNix.My.MySettingsProperty.Settings.host = "";
+				SelteNix.My.MySettingsProperty.Settings.port = "";
+				int num = 0;
+				int num2 = checked((int)unchecked(array.Length - 1));
+				int num3 = num;
+				while (true)
+				{
+					if (num3 > num2)
+					{
+						cmbSaved.Items.RemoveAt(cmbSaved.SelectedIndex);
+						cmbSaved.SelectedIndex = 0;
+						break;
+					}
+					if (num3 != cmbSaved.SelectedIndex)
+					{
+						if (num3 != 0)
+						{
+							SelteNix.My.MySettings settings = SelteNix.My.MySettingsProperty.Settings;
+							settings.username += "\u000F";
+							settings = SelteNix.My.MySettingsProperty.Settings;
+							settings.password += "\u000F";
+							settings = SelteNix.My.MySettingsProperty.Settings;
+							settings.database += "\u000F";
+							settings = SelteNix.My.MySettingsProperty.Settings;
+							settings.host += "\u000F";
+							settings = SelteNix.My.MySettingsProperty.Settings;
+							settings.port += "\u000F";
+						}
+						SelteNix.My.MySettings settings2 = SelteNix.My.MySettingsProperty.Settings;
+						settings2.username += array[num3];
+						settings2 = SelteNix.My.MySettingsProperty.Settings;
+						settings2.password += array2[num3];
+						settings2 = SelteNix.My.MySettingsProperty.Settings;
+						settings2.database += array3[num3];
+						settings2 = SelteNix.My.MySettingsProperty.Settings;
+						settings2.host += array4[num3];
+						settings2 = SelteNix.My.MySettingsProperty.Settings;
+						settings2.port += array5[num3];
+					}
+					num3 = checked((int)unchecked(num3 + 1));
+				}
+			}
+		}
+
+		private void chkComp_CheckedChanged(object sender, EventArgs e)
+		{
+			SelteNix.My.MySettingsProperty.Settings.disable_comp = chkComp.Checked;
+			SelteNix.My.MySettingsProperty.Settings.Save();
+		}
+
+		private void lbnDownload_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			System.Diagnostics.Process.Start("http://downloads.example/DDE/DDE.rar");
+		}
+
+		private void SetText(Label Label, string Text)
+		{
+			if (Label.InvokeRequired)
+			{
+				Label.Invoke(new SetTextDel(SetText), new object[2]
+				{
+					Label,
+					Text
+				});
+			}
+			else
+			{
+				Label.Text = Text;
+			}
+		}
+
+		private void SetVisible(Label Label, bool Visible)
+		{
+			if (Label.InvokeRequired)
+			{
+				Label.Invoke(new SetVisibleDel(SetVisible), new object[2]
+				{
+					Label,
+					Visible
+				});
+			}
+			else
+			{
+				Label.Visible = Visible;
+			}
+		}
+
+		private void bgwCheck_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+		{
+			try
+			{
+				if (Operators.CompareString(GetContents("http://downloads.example/DDE/DDE.txt"), "2.0.3", TextCompare: false) == 0)
+				{
+					SetText(lblChecking2, "No new version available.");
+				}
+				else
+				{
+					SetVisible(lblChecking2, false);
+					SetVisible(lblFound, false);
+					SetVisible(lbnDownload, false);
+				}
+				if (SelteNix.My.MyProject.Computer.FileSystem.FileExists("temp"))
+				{
+					SelteNix.My.MyProject.Computer.FileSystem.DeleteFile("temp");
+				}
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				SetText(lblChecking2, "Error while checking.");
+				if (SelteNix.My.MyProject.Computer.FileSystem.FileExists("temp"))
+				{
+					SelteNix.My.MyProject.Computer.FileSystem.DeleteFile("temp");
+				}
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void btnImport_Click(object sender, EventArgs e)
+		{
+			opfImport.Filter = "Ascent Configurations File (ascent.conf)|ascent.conf|All Files (*.*)|*.*";
+			if (opfImport.ShowDialog() == DialogResult.OK)
+			{
+				string input = SelteNix.My.MyProject.Computer.FileSystem.ReadAllText(opfImport.FileName);
+				System.Text.RegularExpressions.Match match = System.Text.RegularExpressions.Regex.Match(input, "<WorldDatabase Hostname = \"(.*)\" Username = \"(.*)\" Password = \"(.*)\" Name = \"(.*)\" Port = \"(.*)\" Type = \"(.*)\">");
+				if (match.Success)
+				{
+					txtHost.Text = match.Groups[1].Value;
+					txtUsername.Text = match.Groups[2].Value;
+					txtPassword.Text = match.Groups[3].Value;
+					txtDatabase.Text = match.Groups[4].Value;
+					txtPort.Text = match.Groups[5].Value;
+				}
+				else
+				{
+					Interaction.MsgBox("Can't import configurations. Are you sure you choose the correct file?", MsgBoxStyle.Critical, "Configurations Importer");
+				}
+			}
+		}
+
+		private void lblFound_Click(object sender, EventArgs e)
+		{
+		}
+	}
+}

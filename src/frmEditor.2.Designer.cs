@@ -1,0 +1,37 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+namespace SelteNix
+{
+	public partial class frmEditor : Form
+	{
+		[DebuggerNonUserCode]
+		protected override void Dispose(bool disposing)
+		{
+			try
+			{
+				if (disposing && this.components != null)
+				{
+					this.components.Dispose();
+				}
+			}
+			finally
+			{
+				base.Dispose(disposing);
+			}
+		}
+
+		public frmEditor()
+		{
+			base.Load += new EventHandler(this.frmEditor_Load);
+			this.DefaultValues = new Microsoft.VisualBasic.Collection[3];
+			this.ClearValues = new Microsoft.VisualBasic.Collection[3];
+			this.a = new StaticLocalInitFlag();
+			this.b = new StaticLocalInitFlag();
+			this.c = new StaticLocalInitFlag();
+			this.d = new StaticLocalInitFlag();
+			this.InitializeComponent();
+		}
+	}
+}
