@@ -6,22 +6,6 @@ namespace SelteNix
 {
 	public partial class frmEditor : Form
 	{
-		[DebuggerNonUserCode]
-		protected override void Dispose(bool disposing)
-		{
-			try
-			{
-				if (disposing && this.components != null)
-				{
-					this.components.Dispose();
-				}
-			}
-			finally
-			{
-				base.Dispose(disposing);
-			}
-		}
-
 		public frmEditor()
 		{
 			base.Load += new EventHandler(this.frmEditor_Load);

@@ -6,7 +6,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace SelteNix
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class frmEditor : global::System.Windows.Forms.Form
 	{
 		internal virtual global::System.Windows.Forms.Button btnNPCFemale

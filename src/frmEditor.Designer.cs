@@ -1,3 +1,6 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;
@@ -5,11 +8,8 @@ using System.Windows.Forms;
 
 namespace SelteNix
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class frmEditor : Form
 	{
-		//Required by the Windows Form Designer
-		private global::System.ComponentModel.IContainer components;
 		private TabControl _tabMain;
 		private TabPage _tapLinker;
 		private TabPage _tapMobs;
@@ -113,14 +113,11 @@ namespace SelteNix
 		private TabPage _tapItemsResistance;
 		private ComboBox _cmbItemBonding;
 		private Label _lblE41;
-		private ComboBox _cmbItemStats;
 		private Label _lblE42;
 		private NumericUpDown _nudItemStat;
 		private Label _lblE43;
 		private Label _lblE46;
 		private Label _lblE47;
-		private MaskedTextBox _mtbItemSpeed;
-		private ComboBox _cmbItemDamageType;
 		private Label _lblE44;
 		private Label _lblE45;
 		private Label _lblE48;
@@ -128,8 +125,6 @@ namespace SelteNix
 		private RadioButton _rabItemWeapon5;
 		private RadioButton _rabItemWeapon4;
 		private RadioButton _rabItemWeapon3;
-		private RadioButton _rabItemWeapon2;
-		private RadioButton _rabItemWeapon1;
 		private Label _lblE56;
 		private MaskedTextBox _mtbItemBlock;
 		private Label _lblE55;
@@ -144,27 +139,17 @@ namespace SelteNix
 		private NumericUpDown _nudItemHoly;
 		private Label _lblE54;
 		private Label _lblE53;
-		private MaskedTextBox _mtbItemSpellID;
-		private RadioButton _rabItemSpell5;
-		private RadioButton _rabItemSpell4;
-		private RadioButton _rabItemSpell3;
-		private RadioButton _rabItemSpell2;
-		private RadioButton _rabItemSpell1;
-		private ComboBox _cmbItemTrigger;
 		private Label _lblE58;
 		private Label _lblE62;
 		private Label _lblE61;
 		private Label _lblE60;
 		private Label _lblE59;
-		private NumericUpDown _nudItemCharges;
 		private Label _lblE67;
 		private NumericUpDown _nudItemSkillRank;
 		private Label _lblE66;
 		private Label _lblE65;
 		private NumericUpDown _nudItemReqLevel;
-		private Label _lblItemRaces;
 		private Label _lblE64;
-		private Label _lblItemClasses;
 		private Label _lblE63;
 		private ComboBox _cmbItemFactionStanding;
 		private Label _lblE70;
@@ -190,7 +175,6 @@ namespace SelteNix
 		private MaskedTextBox _mtbItemCategoryCooldown;
 		private MaskedTextBox _mtbItemCategory;
 		private MaskedTextBox _mtbItemCooldown;
-		private TabPage _tapItemReq;
 		private CheckedListBox _clbItemRaces;
 		private CheckedListBox _clbItemClasses;
 		private NumericUpDown _nudItemArcane;
@@ -264,8 +248,6 @@ namespace SelteNix
 		private MaskedTextBox _mtbQuestObj2;
 		private NumericUpDown _nudQuestObj1;
 		private MaskedTextBox _mtbQuestObj1;
-		private NumericUpDown _nudQuestRepRew3;
-		private ComboBox _cmbQuestRepRew3;
 		private NumericUpDown _nudQuestRepRew2;
 		private ComboBox _cmbQuestRepRew2;
 		private NumericUpDown _nudQuestRepRew1;
@@ -538,7 +520,6 @@ namespace SelteNix
 		private Label _lblE38;
 		private GoldChooser _glcItemBuy;
 		private GoldChooser _glcItemSell;
-		private NumericUpDown _nudLNInctime;
 		private Label _lblE202;
 		private ColumnHeader _clhMaxAmount;
 		private TabPage _tapMore;
@@ -580,7 +561,6 @@ namespace SelteNix
 		private Label _lblE205;
 		private Label _Label2;
 		private NumericUpDown _nudNPCBondingRadius;
-		private Label _Label3;
 		private CheckBox _chkItemReqDisenchant;
 		private PictureBox _PictureBox1;
 		private Label _Label19;
@@ -636,29 +616,1844 @@ namespace SelteNix
 		private Label _Label5;
 		private Label _Label4;
 		private Button _btnDBDetails;
-		private ComboBox _cmbNPCAttackType;
-		private Label _lblAttTyp;
-		private ComboBox _cmbQuestRepRew6;
-		private ComboBox _cmbQuestRepRew5;
-		private ComboBox _cmbQuestRepRew4;
-		private Label _Label36;
-		private Label _Label35;
-		private Label _Label31;
-		private NumericUpDown _nudQuestRepRew6;
-		private NumericUpDown _nudQuestRepRew5;
-		private NumericUpDown _nudQuestRepRew4;
-		private Label _Label30;
-		private ColumnHeader _clhInctime;
-		private ColumnHeader _clhExtendedCost;
-		private Label _Label32;
-		private MaskedTextBox _mtbLNExtendedCost;
-		private RadioButton _radLLDisenchanting;
-		private RadioButton _radLLMilling;
 
 		public Collection[] DefaultValues;
 		private Collection[] ClearValues;
 		private string LinkerTable;
 		private int EntryEditing;
 		private bool Adding;
+
+		private StaticLocalInitFlag a;
+		private StaticLocalInitFlag b;
+		private StaticLocalInitFlag c;
+		private StaticLocalInitFlag d;
+
+		internal virtual Button btnDBDetails
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnDBDetails; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnDBDetails_Click;
+				if (!ReferenceEquals(_btnDBDetails, null))
+				{
+					_btnDBDetails.Click -= eventHandler;
+				}
+
+				_btnDBDetails = value;
+				if (!ReferenceEquals(_btnDBDetails, null))
+				{
+					_btnDBDetails.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnItemChooseBonus
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnItemChooseBonus; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnItemChooseBonus_Click;
+				if (!ReferenceEquals(_btnItemChooseBonus, null))
+				{
+					_btnItemChooseBonus.Click -= eventHandler;
+				}
+
+				_btnItemChooseBonus = value;
+				if (!ReferenceEquals(_btnItemChooseBonus, null))
+				{
+					_btnItemChooseBonus.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnItemDelete
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnItemDelete; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnItemDelete_Click;
+				if (!ReferenceEquals(_btnItemDelete, null))
+				{
+					_btnItemDelete.Click -= eventHandler;
+				}
+
+				_btnItemDelete = value;
+				if (!ReferenceEquals(_btnItemDelete, null))
+				{
+					_btnItemDelete.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnItemExport
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnItemExport; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnItemExport_Click;
+				if (!ReferenceEquals(_btnItemExport, null))
+				{
+					_btnItemExport.Click -= eventHandler;
+				}
+
+				_btnItemExport = value;
+				if (!ReferenceEquals(_btnItemExport, null))
+				{
+					_btnItemExport.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLLAdd
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLLAdd; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLLAdd_Click;
+				if (!ReferenceEquals(_btnLLAdd, null))
+				{
+					_btnLLAdd.Click -= eventHandler;
+				}
+
+				_btnLLAdd = value;
+				if (!ReferenceEquals(_btnLLAdd, null))
+				{
+					_btnLLAdd.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLLCancel
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLLCancel; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLLCancel_Click;
+				if (!ReferenceEquals(_btnLLCancel, null))
+				{
+					_btnLLCancel.Click -= eventHandler;
+				}
+
+				_btnLLCancel = value;
+				if (!ReferenceEquals(_btnLLCancel, null))
+				{
+					_btnLLCancel.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLLCancelEdit
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLLCancelEdit; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLLCancelEdit_Click;
+				if (!ReferenceEquals(_btnLLCancelEdit, null))
+				{
+					_btnLLCancelEdit.Click -= eventHandler;
+				}
+
+				_btnLLCancelEdit = value;
+				if (!ReferenceEquals(_btnLLCancelEdit, null))
+				{
+					_btnLLCancelEdit.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLLChoose
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLLChoose; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLLChoose_Click;
+				if (!ReferenceEquals(_btnLLChoose, null))
+				{
+					_btnLLChoose.Click -= eventHandler;
+				}
+
+				_btnLLChoose = value;
+				if (!ReferenceEquals(_btnLLChoose, null))
+				{
+					_btnLLChoose.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLLChooseItem
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLLChooseItem; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLLChooseItem_Click;
+				if (!ReferenceEquals(_btnLLChooseItem, null))
+				{
+					_btnLLChooseItem.Click -= eventHandler;
+				}
+
+				_btnLLChooseItem = value;
+				if (!ReferenceEquals(_btnLLChooseItem, null))
+				{
+					_btnLLChooseItem.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLLDo
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLLDo; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLLDo_Click;
+				if (!ReferenceEquals(_btnLLDo, null))
+				{
+					_btnLLDo.Click -= eventHandler;
+				}
+
+				_btnLLDo = value;
+				if (!ReferenceEquals(_btnLLDo, null))
+				{
+					_btnLLDo.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLLEdit
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLLEdit; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLLEdit_Click;
+				if (!ReferenceEquals(_btnLLEdit, null))
+				{
+					_btnLLEdit.Click -= eventHandler;
+				}
+
+				_btnLLEdit = value;
+				if (!ReferenceEquals(_btnLLEdit, null))
+				{
+					_btnLLEdit.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLLEditLoot
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLLEditLoot; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLLEditLoot_Click;
+				if (!ReferenceEquals(_btnLLEditLoot, null))
+				{
+					_btnLLEditLoot.Click -= eventHandler;
+				}
+
+				_btnLLEditLoot = value;
+				if (!ReferenceEquals(_btnLLEditLoot, null))
+				{
+					_btnLLEditLoot.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLLRemove
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLLRemove; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLLRemove_Click;
+				if (!ReferenceEquals(_btnLLRemove, null))
+				{
+					_btnLLRemove.Click -= eventHandler;
+				}
+
+				_btnLLRemove = value;
+				if (!ReferenceEquals(_btnLLRemove, null))
+				{
+					_btnLLRemove.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLLUpdate
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLLUpdate; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLLUpdate_Click;
+				if (!ReferenceEquals(_btnLLUpdate, null))
+				{
+					_btnLLUpdate.Click -= eventHandler;
+				}
+
+				_btnLLUpdate = value;
+				if (!ReferenceEquals(_btnLLUpdate, null))
+				{
+					_btnLLUpdate.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLNCancel
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLNCancel; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLNCancel_Click;
+				if (!ReferenceEquals(_btnLNCancel, null))
+				{
+					_btnLNCancel.Click -= eventHandler;
+				}
+
+				_btnLNCancel = value;
+				if (!ReferenceEquals(_btnLNCancel, null))
+				{
+					_btnLNCancel.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLNChoose
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLNChoose; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLNChoose_Click;
+				if (!ReferenceEquals(_btnLNChoose, null))
+				{
+					_btnLNChoose.Click -= eventHandler;
+				}
+
+				_btnLNChoose = value;
+				if (!ReferenceEquals(_btnLNChoose, null))
+				{
+					_btnLNChoose.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLNEdit
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLNEdit; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLNEdit_Click;
+				if (!ReferenceEquals(_btnLNEdit, null))
+				{
+					_btnLNEdit.Click -= eventHandler;
+				}
+
+				_btnLNEdit = value;
+				if (!ReferenceEquals(_btnLNEdit, null))
+				{
+					_btnLNEdit.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLNFAdd
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLNFAdd; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLNFAdd_Click;
+				if (!ReferenceEquals(_btnLNFAdd, null))
+				{
+					_btnLNFAdd.Click -= eventHandler;
+				}
+
+				_btnLNFAdd = value;
+				if (!ReferenceEquals(_btnLNFAdd, null))
+				{
+					_btnLNFAdd.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLNFRemove
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLNFRemove; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLNFRemove_Click;
+				if (!ReferenceEquals(_btnLNFRemove, null))
+				{
+					_btnLNFRemove.Click -= eventHandler;
+				}
+
+				_btnLNFRemove = value;
+				if (!ReferenceEquals(_btnLNFRemove, null))
+				{
+					_btnLNFRemove.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLNSAdd
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLNSAdd; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLNSAdd_Click;
+				if (!ReferenceEquals(_btnLNSAdd, null))
+				{
+					_btnLNSAdd.Click -= eventHandler;
+				}
+
+				_btnLNSAdd = value;
+				if (!ReferenceEquals(_btnLNSAdd, null))
+				{
+					_btnLNSAdd.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLNSRemove
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLNSRemove; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLNSRemove_Click;
+				if (!ReferenceEquals(_btnLNSRemove, null))
+				{
+					_btnLNSRemove.Click -= eventHandler;
+				}
+
+				_btnLNSRemove = value;
+				if (!ReferenceEquals(_btnLNSRemove, null))
+				{
+					_btnLNSRemove.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLNUpdate
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLNUpdate; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLNUpdate_Click;
+				if (!ReferenceEquals(_btnLNUpdate, null))
+				{
+					_btnLNUpdate.Click -= eventHandler;
+				}
+
+				_btnLNUpdate = value;
+				if (!ReferenceEquals(_btnLNUpdate, null))
+				{
+					_btnLNUpdate.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLNVAdd
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLNVAdd; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLNVAdd_Click;
+				if (!ReferenceEquals(_btnLNVAdd, null))
+				{
+					_btnLNVAdd.Click -= eventHandler;
+				}
+
+				_btnLNVAdd = value;
+				if (!ReferenceEquals(_btnLNVAdd, null))
+				{
+					_btnLNVAdd.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLNVRemove
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLNVRemove; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLNVRemove_Click;
+				if (!ReferenceEquals(_btnLNVRemove, null))
+				{
+					_btnLNVRemove.Click -= eventHandler;
+				}
+
+				_btnLNVRemove = value;
+				if (!ReferenceEquals(_btnLNVRemove, null))
+				{
+					_btnLNVRemove.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLQCancel
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLQCancel; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLQCancel_Click;
+				if (!ReferenceEquals(_btnLQCancel, null))
+				{
+					_btnLQCancel.Click -= eventHandler;
+				}
+
+				_btnLQCancel = value;
+				if (!ReferenceEquals(_btnLQCancel, null))
+				{
+					_btnLQCancel.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLQChoose
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLQChoose; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLQChoose_Click;
+				if (!ReferenceEquals(_btnLQChoose, null))
+				{
+					_btnLQChoose.Click -= eventHandler;
+				}
+
+				_btnLQChoose = value;
+				if (!ReferenceEquals(_btnLQChoose, null))
+				{
+					_btnLQChoose.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLQEdit
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLQEdit; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLQEdit_Click;
+				if (!ReferenceEquals(_btnLQEdit, null))
+				{
+					_btnLQEdit.Click -= eventHandler;
+				}
+
+				_btnLQEdit = value;
+				if (!ReferenceEquals(_btnLQEdit, null))
+				{
+					_btnLQEdit.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLQFinishAdd
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLQFinishAdd; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLQFinishAdd_Click;
+				if (!ReferenceEquals(_btnLQFinishAdd, null))
+				{
+					_btnLQFinishAdd.Click -= eventHandler;
+				}
+
+				_btnLQFinishAdd = value;
+				if (!ReferenceEquals(_btnLQFinishAdd, null))
+				{
+					_btnLQFinishAdd.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLQFinishRem
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLQFinishRem; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLQFinishRem_Click;
+				if (!ReferenceEquals(_btnLQFinishRem, null))
+				{
+					_btnLQFinishRem.Click -= eventHandler;
+				}
+
+				_btnLQFinishRem = value;
+				if (!ReferenceEquals(_btnLQFinishRem, null))
+				{
+					_btnLQFinishRem.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLQStartAdd
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLQStartAdd; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLQStartAdd_Click;
+				if (!ReferenceEquals(_btnLQStartAdd, null))
+				{
+					_btnLQStartAdd.Click -= eventHandler;
+				}
+
+				_btnLQStartAdd = value;
+				if (!ReferenceEquals(_btnLQStartAdd, null))
+				{
+					_btnLQStartAdd.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLQStartRem
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLQStartRem; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLQStartRem_Click;
+				if (!ReferenceEquals(_btnLQStartRem, null))
+				{
+					_btnLQStartRem.Click -= eventHandler;
+				}
+
+				_btnLQStartRem = value;
+				if (!ReferenceEquals(_btnLQStartRem, null))
+				{
+					_btnLQStartRem.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnLQUpdate
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnLQUpdate; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnLQUpdate_Click;
+				if (!ReferenceEquals(_btnLQUpdate, null))
+				{
+					_btnLQUpdate.Click -= eventHandler;
+				}
+
+				_btnLQUpdate = value;
+				if (!ReferenceEquals(_btnLQUpdate, null))
+				{
+					_btnLQUpdate.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnNPCDelete
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnNPCDelete; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnNPCDelete_Click;
+				if (!ReferenceEquals(_btnNPCDelete, null))
+				{
+					_btnNPCDelete.Click -= eventHandler;
+				}
+
+				_btnNPCDelete = value;
+				if (!ReferenceEquals(_btnNPCDelete, null))
+				{
+					_btnNPCDelete.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnNPCExport
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnNPCExport; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnNPCExport_Click;
+				if (!ReferenceEquals(_btnNPCExport, null))
+				{
+					_btnNPCExport.Click -= eventHandler;
+				}
+
+				_btnNPCExport = value;
+				if (!ReferenceEquals(_btnNPCExport, null))
+				{
+					_btnNPCExport.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnNPCFemale2
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnNPCFemale2; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnNPCFemale2_Click;
+				if (!ReferenceEquals(_btnNPCFemale2, null))
+				{
+					_btnNPCFemale2.Click -= eventHandler;
+				}
+
+				_btnNPCFemale2 = value;
+				if (!ReferenceEquals(_btnNPCFemale2, null))
+				{
+					_btnNPCFemale2.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnNPCMale2
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnNPCMale2; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnNPCMale2_Click;
+				if (!ReferenceEquals(_btnNPCMale2, null))
+				{
+					_btnNPCMale2.Click -= eventHandler;
+				}
+
+				_btnNPCMale2 = value;
+				if (!ReferenceEquals(_btnNPCMale2, null))
+				{
+					_btnNPCMale2.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnQuestDelete
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnQuestDelete; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnQuestDelete_Click;
+				if (!ReferenceEquals(_btnQuestDelete, null))
+				{
+					_btnQuestDelete.Click -= eventHandler;
+				}
+
+				_btnQuestDelete = value;
+				if (!ReferenceEquals(_btnQuestDelete, null))
+				{
+					_btnQuestDelete.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnQuestExport
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnQuestExport; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnQuestExport_Click;
+				if (!ReferenceEquals(_btnQuestExport, null))
+				{
+					_btnQuestExport.Click -= eventHandler;
+				}
+
+				_btnQuestExport = value;
+				if (!ReferenceEquals(_btnQuestExport, null))
+				{
+					_btnQuestExport.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnWCancel
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnWCancel; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnWCancel_Click;
+				if (!ReferenceEquals(_btnWCancel, null))
+				{
+					_btnWCancel.Click -= eventHandler;
+				}
+
+				_btnWCancel = value;
+				if (!ReferenceEquals(_btnWCancel, null))
+				{
+					_btnWCancel.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnWReload
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnWReload; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnWReload_Click;
+				if (!ReferenceEquals(_btnWReload, null))
+				{
+					_btnWReload.Click -= eventHandler;
+				}
+
+				_btnWReload = value;
+				if (!ReferenceEquals(_btnWReload, null))
+				{
+					_btnWReload.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual Button btnWUpdate
+		{
+			[DebuggerNonUserCode()]
+			get { return _btnWUpdate; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = btnWUpdate_Click;
+				if (!ReferenceEquals(_btnWUpdate, null))
+				{
+					_btnWUpdate.Click -= eventHandler;
+				}
+
+				_btnWUpdate = value;
+				if (!ReferenceEquals(_btnWUpdate, null))
+				{
+					_btnWUpdate.Click += eventHandler;
+				}
+			}
+		}
+
+		internal virtual CheckBox chkItemReqDisenchant
+		{
+			[DebuggerNonUserCode()]
+			get { return _chkItemReqDisenchant; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = chkItemReqDisenchant_CheckedChanged;
+				if (!ReferenceEquals(_chkItemReqDisenchant, null))
+				{
+					_chkItemReqDisenchant.CheckedChanged -= eventHandler;
+				}
+
+				_chkItemReqDisenchant = value;
+				if (!ReferenceEquals(_chkItemReqDisenchant, null))
+				{
+					_chkItemReqDisenchant.CheckedChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual CheckedListBox clbFlags
+		{
+			[DebuggerNonUserCode()]
+			get { return _clbFlags; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				ItemCheckEventHandler eventHandler = clbFlags_ItemCheck;
+				EventHandler eventHandler2 = clbFlags_MouseEnter;
+				if (!ReferenceEquals(_clbFlags, null))
+				{
+					_clbFlags.ItemCheck -= eventHandler;
+					_clbFlags.MouseEnter -= eventHandler2;
+				}
+
+				_clbFlags = value;
+				if (!ReferenceEquals(_clbFlags, null))
+				{
+					_clbFlags.ItemCheck += eventHandler;
+					_clbFlags.MouseEnter += eventHandler2;
+				}
+			}
+		}
+
+		internal virtual ComboBox cmbItemSheath
+		{
+			[DebuggerNonUserCode()]
+			get { return _cmbItemSheath; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _cmbItemSheath = value; }
+		}
+
+		internal virtual ComboBox cmbItemSocket1
+		{
+			[DebuggerNonUserCode()]
+			get { return _cmbItemSocket1; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _cmbItemSocket1 = value; }
+		}
+
+		internal virtual ComboBox cmbItemSocket2
+		{
+			[DebuggerNonUserCode()]
+			get { return _cmbItemSocket2; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _cmbItemSocket2 = value; }
+		}
+
+		internal virtual ComboBox cmbItemSocket3
+		{
+			[DebuggerNonUserCode()]
+			get { return _cmbItemSocket3; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _cmbItemSocket3 = value; }
+		}
+
+		internal virtual ComboBox cmbNPCDeathState
+		{
+			[DebuggerNonUserCode()]
+			get { return _cmbNPCDeathState; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _cmbNPCDeathState = value; }
+		}
+
+		internal virtual ComboBox cmbNPCInvisType
+		{
+			[DebuggerNonUserCode()]
+			get { return _cmbNPCInvisType; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _cmbNPCInvisType = value; }
+		}
+
+		internal virtual ComboBox cmbWC3
+		{
+			[DebuggerNonUserCode()]
+			get { return _cmbWC3; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _cmbWC3 = value; }
+		}
+
+		internal virtual GoldChooser gcNPCMoneyDrop
+		{
+			[DebuggerNonUserCode()]
+			get { return _gcNPCMoneyDrop; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _gcNPCMoneyDrop = value; }
+		}
+
+		internal virtual GoldChooser gcQuestRewMaxLvL
+		{
+			[DebuggerNonUserCode()]
+			get { return _gcQuestRewMaxLvL; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _gcQuestRewMaxLvL = value; }
+		}
+
+		internal virtual GroupBox grpLLContents
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLLContents; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLLContents = value; }
+		}
+
+		internal virtual GroupBox grpLLEdit
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLLEdit; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLLEdit = value; }
+		}
+
+		internal virtual GroupBox grpLLFinish
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLLFinish; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLLFinish = value; }
+		}
+
+		internal virtual GroupBox grpLLMain
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLLMain; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLLMain = value; }
+		}
+
+		internal virtual GroupBox grpLLOf
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLLOf; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLLOf = value; }
+		}
+
+		internal virtual GroupBox grpLNFinish
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLNFinish; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLNFinish = value; }
+		}
+
+		internal virtual GroupBox grpLNMain
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLNMain; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLNMain = value; }
+		}
+
+		internal virtual GroupBox grpLNOk
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLNOk; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLNOk = value; }
+		}
+
+		internal virtual GroupBox grpLNStart
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLNStart; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLNStart = value; }
+		}
+
+		internal virtual GroupBox grpLNVendor
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLNVendor; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLNVendor = value; }
+		}
+
+		internal virtual GroupBox grpLQFinish
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLQFinish; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLQFinish = value; }
+		}
+
+		internal virtual GroupBox grpLQMain
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLQMain; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLQMain = value; }
+		}
+
+		internal virtual GroupBox grpLQNFinishers
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLQNFinishers; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLQNFinishers = value; }
+		}
+
+		internal virtual GroupBox grpLQNStarters
+		{
+			[DebuggerNonUserCode()]
+			get { return _grpLQNStarters; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _grpLQNStarters = value; }
+		}
+
+		internal virtual Label lblELLID
+		{
+			[DebuggerNonUserCode()]
+			get { return _lblELLID; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _lblELLID = value; }
+		}
+
+		internal virtual Label lblItemDPS
+		{
+			[DebuggerNonUserCode()]
+			get { return _lblItemDPS; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _lblItemDPS = value; }
+		}
+
+		internal virtual Label lblNPCDPS
+		{
+			[DebuggerNonUserCode()]
+			get { return _lblNPCDPS; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _lblNPCDPS = value; }
+		}
+
+		internal virtual Label lblNPCRDPS
+		{
+			[DebuggerNonUserCode()]
+			get { return _lblNPCRDPS; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _lblNPCRDPS = value; }
+		}
+
+		internal virtual ListBox lstLNFinish
+		{
+			[DebuggerNonUserCode()]
+			get { return _lstLNFinish; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _lstLNFinish = value; }
+		}
+
+		internal virtual ListBox lstLNStart
+		{
+			[DebuggerNonUserCode()]
+			get { return _lstLNStart; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _lstLNStart = value; }
+		}
+
+		internal virtual ListBox lstLQFinishers
+		{
+			[DebuggerNonUserCode()]
+			get { return _lstLQFinishers; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _lstLQFinishers = value; }
+		}
+
+		internal virtual ListBox lstLQStarters
+		{
+			[DebuggerNonUserCode()]
+			get { return _lstLQStarters; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _lstLQStarters = value; }
+		}
+
+		internal virtual ListView lsvLLContents
+		{
+			[DebuggerNonUserCode()]
+			get { return _lsvLLContents; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _lsvLLContents = value; }
+		}
+
+		internal virtual ListView lsvLNVendors
+		{
+			[DebuggerNonUserCode()]
+			get { return _lsvLNVendors; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = lsvLNVendors_SelectedIndexChanged;
+				if (!ReferenceEquals(_lsvLNVendors, null))
+				{
+					_lsvLNVendors.SelectedIndexChanged -= eventHandler;
+				}
+
+				_lsvLNVendors = value;
+				if (!ReferenceEquals(_lsvLNVendors, null))
+				{
+					_lsvLNVendors.SelectedIndexChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual MaskedTextBox mtbItemBonus
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbItemBonus; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbItemBonus = value; }
+		}
+
+		internal virtual MaskedTextBox mtbLLID
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbLLID; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbLLID = value; }
+		}
+
+		internal virtual MaskedTextBox mtbLLItemID
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbLLItemID; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbLLItemID = value; }
+		}
+
+		internal virtual MaskedTextBox mtbLNID
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbLNID; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbLNID = value; }
+		}
+
+		internal virtual MaskedTextBox mtbLQID
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbLQID; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbLQID = value; }
+		}
+
+		internal virtual MaskedTextBox mtbNPCArmor
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbNPCArmor; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbNPCArmor = value; }
+		}
+
+		internal virtual MaskedTextBox mtbNPCFDisplay2
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbNPCFDisplay2; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbNPCFDisplay2 = value; }
+		}
+
+		internal virtual MaskedTextBox mtbNPCFlySpeed
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbNPCFlySpeed; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbNPCFlySpeed = value; }
+		}
+
+		internal virtual MaskedTextBox mtbNPCMDisplay2
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbNPCMDisplay2; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbNPCMDisplay2 = value; }
+		}
+
+		internal virtual TextBox mtbNPCRDamageMin
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbNPCRDamageMin; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbNPCRDamageMin = value; }
+		}
+
+		internal virtual MaskedTextBox mtbNPCRSpeed
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbNPCRSpeed; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbNPCRSpeed = value; }
+		}
+
+		internal virtual MaskedTextBox mtbNPCRunSpeed
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbNPCRunSpeed; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbNPCRunSpeed = value; }
+		}
+
+		internal virtual MaskedTextBox mtbNPCWalkSpeed
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbNPCWalkSpeed; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbNPCWalkSpeed = value; }
+		}
+
+		internal virtual MaskedTextBox mtbQuestPointMapID
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbQuestPointMapID; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbQuestPointMapID = value; }
+		}
+
+		internal virtual MaskedTextBox mtbQuestPointOpt
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbQuestPointOpt; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbQuestPointOpt = value; }
+		}
+
+		internal virtual MaskedTextBox mtbQuestPointX
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbQuestPointX; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbQuestPointX = value; }
+		}
+
+		internal virtual MaskedTextBox mtbQuestPointY
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbQuestPointY; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbQuestPointY = value; }
+		}
+
+		internal virtual MaskedTextBox mtbQuestProfessionValue
+		{
+			[DebuggerNonUserCode()]
+			get { return _mtbQuestProfessionValue; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _mtbQuestProfessionValue = value; }
+		}
+
+		internal virtual NumericUpDown nudItemReqDisenchant
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudItemReqDisenchant; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudItemReqDisenchant = value; }
+		}
+
+		internal virtual NumericUpDown nudLLMax
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudLLMax; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudLLMax = value; }
+		}
+
+		internal virtual NumericUpDown nudLLMin
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudLLMin; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudLLMin = value; }
+		}
+
+		internal virtual NumericUpDown nudLNMinAmount
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudLNMinAmount; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = nudLNMinAmount_ValueChanged;
+				if (!ReferenceEquals(_nudLNMinAmount, null))
+				{
+					_nudLNMinAmount.ValueChanged -= eventHandler;
+				}
+
+				_nudLNMinAmount = value;
+				if (!ReferenceEquals(_nudLNMinAmount, null))
+				{
+					_nudLNMinAmount.ValueChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual NumericUpDown nudNPCBondingRadius
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudNPCBondingRadius; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudNPCBondingRadius = value; }
+		}
+
+		internal virtual NumericUpDown nudNPCRes1
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudNPCRes1; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudNPCRes1 = value; }
+		}
+
+		internal virtual NumericUpDown nudNPCRes2
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudNPCRes2; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudNPCRes2 = value; }
+		}
+
+		internal virtual NumericUpDown nudNPCRes3
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudNPCRes3; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudNPCRes3 = value; }
+		}
+
+		internal virtual NumericUpDown nudNPCRes4
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudNPCRes4; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudNPCRes4 = value; }
+		}
+
+		internal virtual NumericUpDown nudNPCRes5
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudNPCRes5; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudNPCRes5 = value; }
+		}
+
+		internal virtual NumericUpDown nudNPCRes6
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudNPCRes6; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudNPCRes6 = value; }
+		}
+
+		internal virtual NumericUpDown nudNPCRespawn
+		{
+			[DebuggerNonUserCode()]
+			get { return _nudNPCRespawn; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _nudNPCRespawn = value; }
+		}
+
+		internal virtual RadioButton radLLCreature
+		{
+			[DebuggerNonUserCode()]
+			get { return _radLLCreature; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = radLLNPCsRads_CheckedChanged;
+				if (!ReferenceEquals(_radLLCreature, null))
+				{
+					_radLLCreature.CheckedChanged -= eventHandler;
+				}
+
+				_radLLCreature = value;
+				if (!ReferenceEquals(_radLLCreature, null))
+				{
+					_radLLCreature.CheckedChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual RadioButton radLLFishing
+		{
+			[DebuggerNonUserCode()]
+			get { return _radLLFishing; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = radLLZonesRads_CheckedChanged;
+				if (!ReferenceEquals(_radLLFishing, null))
+				{
+					_radLLFishing.CheckedChanged -= eventHandler;
+				}
+
+				_radLLFishing = value;
+				if (!ReferenceEquals(_radLLFishing, null))
+				{
+					_radLLFishing.CheckedChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual RadioButton radLLGO
+		{
+			[DebuggerNonUserCode()]
+			get { return _radLLGO; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = radLLGOsRads_CheckedChanged;
+				if (!ReferenceEquals(_radLLGO, null))
+				{
+					_radLLGO.CheckedChanged -= eventHandler;
+				}
+
+				_radLLGO = value;
+				if (!ReferenceEquals(_radLLGO, null))
+				{
+					_radLLGO.CheckedChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual RadioButton radLLItems
+		{
+			[DebuggerNonUserCode()]
+			get { return _radLLItems; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = radLLItemsRads_CheckedChanged;
+				if (!ReferenceEquals(_radLLItems, null))
+				{
+					_radLLItems.CheckedChanged -= eventHandler;
+				}
+
+				_radLLItems = value;
+				if (!ReferenceEquals(_radLLItems, null))
+				{
+					_radLLItems.CheckedChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual RadioButton radLLPickPocketing
+		{
+			[DebuggerNonUserCode()]
+			get { return _radLLPickPocketing; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = radLLNPCsRads_CheckedChanged;
+				if (!ReferenceEquals(_radLLPickPocketing, null))
+				{
+					_radLLPickPocketing.CheckedChanged -= eventHandler;
+				}
+
+				_radLLPickPocketing = value;
+				if (!ReferenceEquals(_radLLPickPocketing, null))
+				{
+					_radLLPickPocketing.CheckedChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual RadioButton radLLProspecting
+		{
+			[DebuggerNonUserCode()]
+			get { return _radLLProspecting; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = radLLItemsRads_CheckedChanged;
+				if (!ReferenceEquals(_radLLProspecting, null))
+				{
+					_radLLProspecting.CheckedChanged -= eventHandler;
+				}
+
+				_radLLProspecting = value;
+				if (!ReferenceEquals(_radLLProspecting, null))
+				{
+					_radLLProspecting.CheckedChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual RadioButton radLLSkinning
+		{
+			[DebuggerNonUserCode()]
+			get { return _radLLSkinning; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = radLLNPCsRads_CheckedChanged;
+				if (!ReferenceEquals(_radLLSkinning, null))
+				{
+					_radLLSkinning.CheckedChanged -= eventHandler;
+				}
+
+				_radLLSkinning = value;
+				if (!ReferenceEquals(_radLLSkinning, null))
+				{
+					_radLLSkinning.CheckedChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual TextBox txtLLChance
+		{
+			[DebuggerNonUserCode()]
+			get { return _txtLLChance; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = txtLLChance_Leave;
+				if (!ReferenceEquals(_txtLLChance, null))
+				{
+					_txtLLChance.Leave -= eventHandler;
+				}
+
+				_txtLLChance = value;
+				if (!ReferenceEquals(_txtLLChance, null))
+				{
+					_txtLLChance.Leave += eventHandler;
+				}
+			}
+		}
+
+		internal virtual TextBox txtLLHChance
+		{
+			[DebuggerNonUserCode()]
+			get { return _txtLLHChance; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = txtLLHChance_Leave;
+				if (!ReferenceEquals(_txtLLHChance, null))
+				{
+					_txtLLHChance.Leave -= eventHandler;
+				}
+
+				_txtLLHChance = value;
+				if (!ReferenceEquals(_txtLLHChance, null))
+				{
+					_txtLLHChance.Leave += eventHandler;
+				}
+			}
+		}
+
+		internal virtual TextBox txtWC2
+		{
+			[DebuggerNonUserCode()]
+			get { return _txtWC2; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = txtWCs_Leave;
+				if (!ReferenceEquals(_txtWC2, null))
+				{
+					_txtWC2.Leave -= eventHandler;
+				}
+
+				_txtWC2 = value;
+				if (!ReferenceEquals(_txtWC2, null))
+				{
+					_txtWC2.Leave += eventHandler;
+				}
+			}
+		}
+
+		internal virtual TextBox txtWC3
+		{
+			[DebuggerNonUserCode()]
+			get { return _txtWC3; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = txtWCs_Leave;
+				if (!ReferenceEquals(_txtWC3, null))
+				{
+					_txtWC3.Leave -= eventHandler;
+				}
+
+				_txtWC3 = value;
+				if (!ReferenceEquals(_txtWC3, null))
+				{
+					_txtWC3.Leave += eventHandler;
+				}
+			}
+		}
+
+		internal virtual RadioButton rabItemStats9
+		{
+			[DebuggerNonUserCode()]
+			get { return _rabItemStats9; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = rabItemStats9_CheckedChanged;
+				if (!ReferenceEquals(_rabItemStats9, null))
+				{
+					_rabItemStats9.CheckedChanged -= eventHandler;
+				}
+
+				_rabItemStats9 = value;
+				if (!ReferenceEquals(_rabItemStats9, null))
+				{
+					_rabItemStats9.CheckedChanged += eventHandler;
+				}
+			}
+		}
+
+		internal virtual RadioButton rabItemStats10
+		{
+			[DebuggerNonUserCode()]
+			get { return _rabItemStats10; }
+			[DebuggerNonUserCode()]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler eventHandler = rabItemStats10_CheckedChanged;
+				if (!ReferenceEquals(_rabItemStats10, null))
+				{
+					_rabItemStats10.CheckedChanged -= eventHandler;
+				}
+
+				_rabItemStats10 = value;
+				if (!ReferenceEquals(_rabItemStats10, null))
+				{
+					_rabItemStats10.CheckedChanged += eventHandler;
+				}
+			}
+		}
 	}
 }

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace SelteNix
+{
+	public partial class frmSpellChooser : Form
+	{
+		public MaskedTextBox Field;
+	}
+}
