@@ -1057,7 +1057,10 @@ namespace SelteNix
 				{
 					if (num3 > num2)
 					{
+						DontCall = true;
 						cmbSaved.Items.RemoveAt(cmbSaved.SelectedIndex);
+						DontCall = false;
+						LastIndex = checked(cmbSaved.Items.Count - 1);
 						cmbSaved.SelectedIndex = 0;
 						break;
 					}
