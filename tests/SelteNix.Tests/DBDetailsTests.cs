@@ -103,14 +103,9 @@ namespace SelteNix.Tests
             return Ui.Answering(() => form.btnImport.PerformClick(), dialog =>
             {
                 if (Ui.MessageText(dialog) != null) return DialogResult.OK;
-                Control name = null, open = null;
-                foreach (Control control in dialog.Controls)
-                {
-                    if (control is ComboBox && name == null) name = control;
-                    if (control is Button && control.Text == "Open") open = control;
-                }
-                name.Text = file;
-                ((Button)open).PerformClick();
+                var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(form.opfImport)).Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(form.opfImport)).PerformClick();
                 return DialogResult.None;
             });
         }
