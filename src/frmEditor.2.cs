@@ -250,7 +250,7 @@ namespace SelteNix
             int Pos2 = default(int);
             Field tField = default(Field);
             bool once = false;
-            var loopTo = vCollection.Count - 1;
+            var loopTo = vCollection.Count;
             var Pos = 1;
             while (true)
             {
@@ -287,7 +287,7 @@ namespace SelteNix
                                     var loopTo1 = tField.CheckedList.Length - 1;
                                     for (var n = 0; n <= loopTo1; n++)
                                         ((CheckedListBox)tcmp).SetItemChecked(n, tField.CheckedList[n]);
-                                    mdlLists.Updating = true;
+                                    mdlLists.Updating = false;
                                     break;
                                 }
 

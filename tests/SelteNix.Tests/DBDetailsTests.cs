@@ -51,6 +51,8 @@ namespace SelteNix.Tests
             {
                 var form = Open();
                 Fill(form, TestDb.Password);
+                TestDb.Connect();
+                TestDb.Execute("INSERT INTO `weather` (`zoneId`) VALUES (9999), (1);");
                 form.btnOk.PerformClick();
 
                 Assert.Equal(System.Data.ConnectionState.Open, mdlMain.Connection.State);
@@ -58,6 +60,7 @@ namespace SelteNix.Tests
                 Assert.Equal(TestDb.User, MySettingsProperty.Settings.username);
                 Assert.True(MyProject.Forms.frmEditor.Visible);
                 Assert.Contains("Database '" + TestDb.Name + "'", MyProject.Forms.frmEditor.Text);
+                Assert.Equal(new object[] { "Dun Morogh [1]", "Elwynn Forest [12]", "9999" }, MyProject.Forms.frmEditor.cmbWZone.Items.Cast<object>());
             });
         }
 
