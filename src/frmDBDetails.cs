@@ -987,6 +987,7 @@ namespace SelteNix
 				return;
 			}
 			SelteNix.My.MyProject.Forms.frmEditor.Show();
+			Enabled = true;
 			Close();
 		}
 

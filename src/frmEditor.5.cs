@@ -361,7 +361,7 @@ namespace SelteNix
 			this.Enabled = false;
 			frmNPCChooser myForm = new frmNPCChooser();
 			myForm.DisplayField = mtbNPCFDisplay;
-			myForm.Male = true;
+			myForm.Male = false;
 			myForm.Show(this);
 		}
 

@@ -59,6 +59,7 @@ namespace SelteNix.Tests
                 Assert.Equal(TestDb.Name, MySettingsProperty.Settings.database);
                 Assert.Equal(TestDb.User, MySettingsProperty.Settings.username);
                 Assert.True(MyProject.Forms.frmEditor.Visible);
+                Assert.True(form.IsDisposed);
                 Assert.Contains("Database '" + TestDb.Name + "'", MyProject.Forms.frmEditor.Text);
                 Assert.Equal(new object[] { "Dun Morogh [1]", "Elwynn Forest [12]", "9999" }, MyProject.Forms.frmEditor.cmbWZone.Items.Cast<object>());
             });
