@@ -1,9 +1,14 @@
-using System.Windows.Forms;
-
 namespace SelteNix
 {
-	public partial class frmBonusChooser : Form
+	/// <summary>Socket bonuses, from data\bonuses.dat, "id - name" a line.</summary>
+	public class frmBonusChooser : frmSpellChooser
 	{
-		public MaskedTextBox Field;
+		public frmBonusChooser()
+		{
+			DataFile = "bonuses";
+			Name = "frmBonusChooser";
+			Text = "Socket Bonus Chooser";
+			NotFound = "No socket bonus found with this ID.";
+		}
 	}
 }

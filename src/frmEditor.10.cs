@@ -62,7 +62,7 @@ namespace SelteNix
 			return null;
 		}
 
-		private void rabItemStats_CheckedChanged(RadioButton Slot)
+		internal void rabItemStats_CheckedChanged(RadioButton Slot)
 		{
 			if (Slot.Checked)
 			{
@@ -139,7 +139,7 @@ namespace SelteNix
 			rabItemStats_CheckedChanged(rabItemStats10);
 		}
 
-		private void rabItemWeapon_CheckedChanged(RadioButton Slot)
+		internal void rabItemWeapon_CheckedChanged(RadioButton Slot)
 		{
 			if (Slot.Checked)
 			{
@@ -182,7 +182,7 @@ namespace SelteNix
 			rabItemWeapon_CheckedChanged(rabItemWeapon2);
 		}
 
-		private void rabItemSpell_CheckedChanged(RadioButton Slot)
+		internal void rabItemSpell_CheckedChanged(RadioButton Slot)
 		{
 			if (Slot.Checked)
 			{

@@ -1441,7 +1441,7 @@ namespace SelteNix
             //nudItemLevel
             //
             nudItemLevel.Location = new System.Drawing.Point(82, 196);
-            nudItemLevel.Maximum = new decimal(new int[] { 75, 0, 0, 0 });
+            nudItemLevel.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
             nudItemLevel.Name = "nudItemLevel";
             nudItemLevel.ReadOnly = true;
             nudItemLevel.Size = new System.Drawing.Size(47, 20);
@@ -1460,7 +1460,7 @@ namespace SelteNix
             //nudItemStack
             //
             nudItemStack.Location = new System.Drawing.Point(257, 197);
-            nudItemStack.Maximum = new decimal(new int[] { 70, 0, 0, 0 });
+            nudItemStack.Maximum = new decimal(new int[] { 2147483647, 0, 0, 0 });
             nudItemStack.Name = "nudItemStack";
             nudItemStack.Size = new System.Drawing.Size(47, 20);
             nudItemStack.TabIndex = 14;
@@ -2433,6 +2433,7 @@ namespace SelteNix
             //
             //nudItemUnique
             //
+            nudItemUnique.Enabled = false;
             nudItemUnique.Location = new System.Drawing.Point(75, 292);
             nudItemUnique.Maximum = new decimal(new int[] { 2147483647, 0, 0, 0 });
             nudItemUnique.Name = "nudItemUnique";
