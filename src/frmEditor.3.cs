@@ -50,9 +50,9 @@ namespace SelteNix
                 q.Add("IncompleteText", txtQuestIncompText.Text.Replace("\r\n", "$B"));
                 q.Add("EndText", txtQuestFinishText.Text.Replace("\r\n", "$B"));
                 q.Add("ObjectiveText1", txtQuestObjText1.Text.Replace("\r\n", "$B"));
-                q.Add("ObjectiveText2", txtQuestObjText1.Text.Replace("\r\n", "$B"));
-                q.Add("ObjectiveText3", txtQuestObjText1.Text.Replace("\r\n", "$B"));
-                q.Add("ObjectiveText4", txtQuestObjText1.Text.Replace("\r\n", "$B"));
+                q.Add("ObjectiveText2", txtQuestObjText2.Text.Replace("\r\n", "$B"));
+                q.Add("ObjectiveText3", txtQuestObjText3.Text.Replace("\r\n", "$B"));
+                q.Add("ObjectiveText4", txtQuestObjText4.Text.Replace("\r\n", "$B"));
                 q.Add("ReqItemId1", mtbQuestObj1.Text);
                 q.Add("ReqItemId2", mtbQuestObj2.Text);
                 q.Add("ReqItemId3", mtbQuestObj3.Text);
