@@ -362,7 +362,7 @@ namespace SelteNix
             {
                 while (reader.Read())
                 {
-                    ListViewItem row = lsvLNVendors.Items.Add(Conversions.ToString(reader.GetInt64(0)));
+                    ListViewItem row = lsvLNVendors.Items.Add(Conversions.ToString(reader.GetInt64(1)));
                     row.SubItems.Add("");
                     row.SubItems.Add(Conversions.ToString(reader.GetInt32(2)));
                     row.SubItems.Add(Conversions.ToString(reader.GetInt32(3)));

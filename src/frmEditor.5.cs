@@ -154,7 +154,7 @@ namespace SelteNix
 			}
 
 			//Quest Item Fix
-			if (Operators.CompareString(LinkerTable, "itemloot", false) == 0) {
+			if (Operators.CompareString(LinkerTable, "loot_items", false) == 0) {
 				MySqlCommand myCmd = new MySqlCommand("SELECT `flags` FROM `items` WHERE `entry` = @entry LIMIT 1;", mdlMain.Connection);
 				myCmd.Parameters.AddWithValue("@entry", mtbLLID.Text);
 				MySqlDataReader myRdr = myCmd.ExecuteReader();
