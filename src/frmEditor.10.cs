@@ -341,6 +341,9 @@ namespace SelteNix
 
 		private void btnLog_Click(object sender, EventArgs e)
 		{
+			frmLogSettings LogSettings = new frmLogSettings();
+			LogSettings.ShowDialog(this);
+			LogSettings.Dispose();
 		}
 	}
 }

@@ -10,7 +10,7 @@ namespace SelteNix.Tests
     /// <summary>The NPC tab's jobs, run from the editor.</summary>
     public class NpcTests
     {
-        private static frmEditor Open()
+        internal static frmEditor Open()
         {
             var f = EditorViewTests.Open();
             MySettingsProperty.Settings.log = false;
@@ -26,7 +26,7 @@ namespace SelteNix.Tests
         }
 
         /// <summary>Chooses an NPC by its ID in the NPC chooser that button opens.</summary>
-        private static void Choose(Button button, string id)
+        internal static void Choose(Button button, string id)
         {
             button.PerformClick();
             var chooser = Chooser<frmNPCChooser>();
