@@ -154,7 +154,7 @@ namespace SelteNix
 		{
 			RadioButton weaponButton = CheckedSlot(tapItemWeapon, "rabItemWeapon", 2);
 			if (weaponButton != null)
-				weaponButton.Tag = Conversions.ToString(cmbItemDamageType.SelectedIndex) + "|" + Conversions.ToString(GetValue(mtbItemDamageMin.Text)) + "|" + Conversions.ToString(GetValue(mtbItemDamageMax.Text));
+				weaponButton.Tag = Conversions.ToString(cmbItemDamageType.SelectedIndex) + "|" + mtbItemDamageMin.Text + "|" + mtbItemDamageMax.Text;
 		}
 
 		private void cmbItemDamageType_Leave(object sender, EventArgs e)
@@ -202,7 +202,7 @@ namespace SelteNix
 			if (spellButton != null)
 			{
 				string[] parts = Conversions.ToString(spellButton.Tag).Split(new char[] { '|' });
-				spellButton.Tag = Conversions.ToString(GetValue(mtbItemSpellID.Text)) + "|" + parts[1] + "|" + parts[2] + "|" + parts[3] + "|" + parts[4] + "|" + parts[5];
+				spellButton.Tag = mtbItemSpellID.Text + "|" + parts[1] + "|" + parts[2] + "|" + parts[3] + "|" + parts[4] + "|" + parts[5];
 			}
 		}
 

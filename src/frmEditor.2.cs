@@ -338,6 +338,7 @@ namespace SelteNix
             cmbNPCRank.SelectedIndex = 0;
             cmbNPCInvisType.SelectedIndex = 0;
             cmbNPCDeathState.SelectedIndex = 0;
+            cmbNPCAttackType.SelectedIndex = 0;
             clbFlags.SetItemChecked(0, true);
             int Pos;
             for (Pos = 1; Pos <= 10; Pos++)

@@ -979,7 +979,7 @@ namespace SelteNix
             //cmbNPCFamily
             //
             cmbNPCFamily.FormattingEnabled = true;
-            cmbNPCFamily.Items.AddRange(new object[] { "None [0]", "Wolf [1]", "Cat [2]", "Spider [3]", "Bear [4]", "Boar [5]", "Crocolisk [6]", "Carrion Bird [7]", "Crab [8]", "Gorilla [9]", "Raptor [11]", "Tallstrider [12]", "Felhunter [15]", "Voidwalker [16]", "Succubus [17]", "Doomguard [19]", "Scorpid [20]", "Turtle [21]", "Imp [23]", "Bat [24]", "Hyena [25]", "Owl [26]", "Wind Serpent [27]" });
+            cmbNPCFamily.Items.AddRange(new object[] { "None [0]", "Wolf [1]", "Cat [2]", "Spider [3]", "Bear [4]", "Boar [5]", "Crocolisk [6]", "Carrion Bird [7]", "Crab [8]", "Gorilla [9]", "Raptor [11]", "Tallstrider [12]", "Felhunter [15]", "Voidwalker [16]", "Succubus [17]", "Doomguard [19]", "Scorpid [20]", "Turtle [21]", "Imp [23]", "Bat [24]", "Hyena [25]", "Owl [26]", "Wind Serpent [27]", "Remote Control [28]", "Felguard [29]", "Dragonhawk [30]", "Ravager [31]", "Warp Stalker [32]", "Sporebat [33]", "Nether Ray [34]", "Serpent [35]", "Moth [37]", "Chimaera [38]", "Devilsaur [39]", "Ghoul [40]", "Silithid [41]", "Worm [42]", "Rhino [43]", "Wasp [44]", "Core Hound [45]", "Spirit Beast [46]" });
             cmbNPCFamily.Location = new System.Drawing.Point(9, 105);
             cmbNPCFamily.Name = "cmbNPCFamily";
             cmbNPCFamily.Size = new System.Drawing.Size(191, 21);
@@ -1100,7 +1100,7 @@ namespace SelteNix
             //nudNPCLvlMax
             //
             nudNPCLvlMax.Location = new System.Drawing.Point(285, 69);
-            nudNPCLvlMax.Maximum = new decimal(new int[] { 70, 0, 0, 0 });
+            nudNPCLvlMax.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
             nudNPCLvlMax.Name = "nudNPCLvlMax";
             nudNPCLvlMax.Size = new System.Drawing.Size(46, 20);
             nudNPCLvlMax.TabIndex = 9;
@@ -1109,7 +1109,7 @@ namespace SelteNix
             //nudNPCLvlMin
             //
             nudNPCLvlMin.Location = new System.Drawing.Point(222, 69);
-            nudNPCLvlMin.Maximum = new decimal(new int[] { 70, 0, 0, 0 });
+            nudNPCLvlMin.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
             nudNPCLvlMin.Name = "nudNPCLvlMin";
             nudNPCLvlMin.Size = new System.Drawing.Size(44, 20);
             nudNPCLvlMin.TabIndex = 8;
@@ -4437,6 +4437,8 @@ namespace SelteNix
             //chkQuestMob1
             //
             chkQuestMob1.AutoSize = true;
+            chkQuestMob1.Checked = true;
+            chkQuestMob1.CheckState = System.Windows.Forms.CheckState.Checked;
             chkQuestMob1.Location = new System.Drawing.Point(180, 32);
             chkQuestMob1.Name = "chkQuestMob1";
             chkQuestMob1.Size = new System.Drawing.Size(40, 17);
@@ -4527,6 +4529,8 @@ namespace SelteNix
             //chkQuestMob2
             //
             chkQuestMob2.AutoSize = true;
+            chkQuestMob2.Checked = true;
+            chkQuestMob2.CheckState = System.Windows.Forms.CheckState.Checked;
             chkQuestMob2.Location = new System.Drawing.Point(180, 122);
             chkQuestMob2.Name = "chkQuestMob2";
             chkQuestMob2.Size = new System.Drawing.Size(40, 17);
@@ -4617,6 +4621,8 @@ namespace SelteNix
             //chkQuestMob3
             //
             chkQuestMob3.AutoSize = true;
+            chkQuestMob3.Checked = true;
+            chkQuestMob3.CheckState = System.Windows.Forms.CheckState.Checked;
             chkQuestMob3.Location = new System.Drawing.Point(180, 212);
             chkQuestMob3.Name = "chkQuestMob3";
             chkQuestMob3.Size = new System.Drawing.Size(40, 17);
@@ -4707,6 +4713,8 @@ namespace SelteNix
             //chkQuestMob4
             //
             chkQuestMob4.AutoSize = true;
+            chkQuestMob4.Checked = true;
+            chkQuestMob4.CheckState = System.Windows.Forms.CheckState.Checked;
             chkQuestMob4.Location = new System.Drawing.Point(180, 302);
             chkQuestMob4.Name = "chkQuestMob4";
             chkQuestMob4.Size = new System.Drawing.Size(40, 17);
@@ -6161,10 +6169,12 @@ namespace SelteNix
             //radLLCreature
             //
             radLLCreature.AutoSize = true;
+            radLLCreature.Checked = true;
             radLLCreature.Location = new System.Drawing.Point(8, 20);
             radLLCreature.Name = "radLLCreature";
             radLLCreature.Size = new System.Drawing.Size(120, 17);
             radLLCreature.TabIndex = 0;
+            radLLCreature.TabStop = true;
             radLLCreature.Text = "Creatures";
             radLLCreature.UseVisualStyleBackColor = true;
             //

@@ -42,17 +42,17 @@ namespace SelteNix
                 q.Add("srcItem", mtbQuestSource.Text);
                 q.Add("SrcItemCount", Conversions.ToString(nudQuestSource.Value));
                 // Text Tab
-                q.Add("Title", txtQuestTitle.Text.Replace("\r\n", "$B"));
-                q.Add("Details", txtQuestDetails.Text.Replace("\r\n", "$B"));
-                q.Add("Objectives", txtQuestObjectives.Text.Replace("\r\n", "$B"));
+                q.Add("Title", txtQuestTitle.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
+                q.Add("Details", txtQuestDetails.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
+                q.Add("Objectives", txtQuestObjectives.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
                 // Objectives Tab
-                q.Add("CompletionText", txtQuestCompText.Text.Replace("\r\n", "$B"));
-                q.Add("IncompleteText", txtQuestIncompText.Text.Replace("\r\n", "$B"));
-                q.Add("EndText", txtQuestFinishText.Text.Replace("\r\n", "$B"));
-                q.Add("ObjectiveText1", txtQuestObjText1.Text.Replace("\r\n", "$B"));
-                q.Add("ObjectiveText2", txtQuestObjText2.Text.Replace("\r\n", "$B"));
-                q.Add("ObjectiveText3", txtQuestObjText3.Text.Replace("\r\n", "$B"));
-                q.Add("ObjectiveText4", txtQuestObjText4.Text.Replace("\r\n", "$B"));
+                q.Add("CompletionText", txtQuestCompText.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
+                q.Add("IncompleteText", txtQuestIncompText.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
+                q.Add("EndText", txtQuestFinishText.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
+                q.Add("ObjectiveText1", txtQuestObjText1.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
+                q.Add("ObjectiveText2", txtQuestObjText2.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
+                q.Add("ObjectiveText3", txtQuestObjText3.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
+                q.Add("ObjectiveText4", txtQuestObjText4.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
                 q.Add("ReqItemId1", mtbQuestObj1.Text);
                 q.Add("ReqItemId2", mtbQuestObj2.Text);
                 q.Add("ReqItemId3", mtbQuestObj3.Text);

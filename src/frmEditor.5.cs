@@ -423,7 +423,7 @@ namespace SelteNix
 		{
 			//The Query Builder will handle these just fine
 			QueryBuilder myQB = new QueryBuilder();
-			myQB.Add("text", txtLPText.Text.Replace("\r\n", "$B"));
+			myQB.Add("text", txtLPText.Text.Replace("\r\n", "$B").Replace("\n", "$B"));
 			myQB.Add("next_page", mtbLPNext.Text);
 
 			if (Operators.CompareString(mtbLPPage.Text, "", false) == 0) {

@@ -1974,7 +1974,20 @@ namespace SelteNix
 			get { return _mtbNPCRDamageMin; }
 			[DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { _mtbNPCRDamageMin = value; }
+			set
+			{
+				EventHandler eventHandler = mtbNPCRDamageSpeed_TextChanged;
+				if (!ReferenceEquals(_mtbNPCRDamageMin, null))
+				{
+					_mtbNPCRDamageMin.TextChanged -= eventHandler;
+				}
+
+				_mtbNPCRDamageMin = value;
+				if (!ReferenceEquals(_mtbNPCRDamageMin, null))
+				{
+					_mtbNPCRDamageMin.TextChanged += eventHandler;
+				}
+			}
 		}
 
 		internal virtual MaskedTextBox mtbNPCRSpeed
@@ -1983,7 +1996,20 @@ namespace SelteNix
 			get { return _mtbNPCRSpeed; }
 			[DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { _mtbNPCRSpeed = value; }
+			set
+			{
+				EventHandler eventHandler = mtbNPCRDamageSpeed_TextChanged;
+				if (!ReferenceEquals(_mtbNPCRSpeed, null))
+				{
+					_mtbNPCRSpeed.TextChanged -= eventHandler;
+				}
+
+				_mtbNPCRSpeed = value;
+				if (!ReferenceEquals(_mtbNPCRSpeed, null))
+				{
+					_mtbNPCRSpeed.TextChanged += eventHandler;
+				}
+			}
 		}
 
 		internal virtual MaskedTextBox mtbNPCRunSpeed

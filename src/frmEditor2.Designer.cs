@@ -195,11 +195,13 @@ namespace SelteNix {
             set {
                 if (_mtbItemSpellID != null) {
                     _mtbItemSpellID.Leave -= mtbItemSpellID_Leave;
+                    _mtbItemSpellID.TextChanged -= mtbItemSpellID_Leave;
                 }
 
                 _mtbItemSpellID = value;
                 if (_mtbItemSpellID != null) {
                     _mtbItemSpellID.Leave += mtbItemSpellID_Leave;
+                    _mtbItemSpellID.TextChanged += mtbItemSpellID_Leave;
                 }
             }
         }

@@ -377,7 +377,10 @@ namespace SelteNix
         {
             int Index = mdlLists.GetIndexMinus(ID, Combo);
             if (Index == -1)
+            {
+                Combo.SelectedIndex = -1;
                 Combo.Text = Conversions.ToString(ID);
+            }
             else
                 Combo.SelectedIndex = Index;
         }

@@ -110,7 +110,12 @@ namespace SelteNix.Tests
             Ui.Run(() =>
             {
                 var f = Open();
+                TestDb.Execute("INSERT INTO `loot_creatures` VALUES (5, 26, 50, 60, 1, 2);");
                 ItemTests.ShowTab(f, 3, 2);
+                f.mtbLLID.Text = "5";
+                f.btnLLEdit.PerformClick();
+                Assert.Equal("Cloth Cap", f.lsvLLContents.Items[0].SubItems[1].Text);
+                f.btnLLCancel.PerformClick();
                 f.radLLGO.Checked = true;
                 Assert.Equal(new object[] { "GO ID:", true }, new object[] { f.lblELLID.Text, f.btnLLChoose.Enabled });
                 f.radLLFishing.Checked = true;
@@ -190,7 +195,7 @@ namespace SelteNix.Tests
                 var f = Open();
                 ItemTests.ShowTab(f, 4, 0);
                 f.btnLPEdit.PerformClick();
-                f.txtLPText.Text = "Hello\r\nWorld";
+                f.txtLPText.Text = "Hello\nWorld";
                 f.mtbLPNext.Text = "0";
                 f.btnLPUpdate.PerformClick();
                 Assert.Equal("1", f.mtbLPPage.Text);

@@ -15,8 +15,8 @@ namespace SelteNix.Tests
             var f = EditorViewTests.Open();
             MySettingsProperty.Settings.log = false;
             MySettingsProperty.Settings.dontrun = false;
-            TestDb.Execute("INSERT INTO `creature_names` (`entry`, `name`, `subname`, `type`, `family`, `Rank`, `male_displayid`, `female_displayid`, `male_displayid2`, `female_displayid2`) VALUES (5, 'Grey Wolf', 'Pack', 1, 1, 1, 100, 101, 102, 103), (6, 'Grey Bear', '', 1, 4, 0, 200, 201, 0, 0);");
-            TestDb.Execute("INSERT INTO `creature_proto` (`entry`, `minlevel`, `maxlevel`, `faction`, `minhealth`, `maxhealth`, `npcflags`, `attacktime`, `mindamage`, `maxdamage`, `resistance2`, `money`) VALUES (5, 10, 12, 14, 300, 350, 129, 2000, 10, 30, 5, 250), (6, 20, 21, 35, 900, 950, 0, 1500, 40, 60, 0, 0);");
+            TestDb.Execute("INSERT INTO `creature_names` (`entry`, `name`, `subname`, `type`, `family`, `Rank`, `male_displayid`, `female_displayid`, `male_displayid2`, `female_displayid2`) VALUES (5, 'Grey Wolf', 'Pack', 1, 46, 1, 100, 101, 102, 103), (6, 'Grey Bear', '', 1, 4, 0, 200, 201, 0, 0);");
+            TestDb.Execute("INSERT INTO `creature_proto` (`entry`, `minlevel`, `maxlevel`, `faction`, `minhealth`, `maxhealth`, `npcflags`, `attacktime`, `mindamage`, `maxdamage`, `resistance2`, `money`) VALUES (5, 10, 72, 14, 300, 350, 129, 2000, 10, 30, 5, 250), (6, 20, 21, 35, 900, 950, 0, 1500, 40, 60, 0, 0);");
             return f;
         }
 
@@ -55,11 +55,15 @@ namespace SelteNix.Tests
                 typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(chooser, new object[] { new KeyEventArgs(Keys.Return) });
                 Assert.True(chooser.IsDisposed);
                 Assert.True(f.Enabled);
-                Assert.Equal(new[] { "5", "Grey Wolf", "Pack", "Beast", "Wolf [1]", "Elite" }, new[] { f.mtbNPCID.Text, f.txtNPCName.Text, f.txtNPCSubname.Text, f.cmbNPCType.Text, f.cmbNPCFamily.Text, f.cmbNPCRank.Text });
-                Assert.Equal(12, f.nudNPCLvlMax.Value);
+                Assert.Equal(new[] { "5", "Grey Wolf", "Pack", "Beast", "Spirit Beast [46]", "Elite" }, new[] { f.mtbNPCID.Text, f.txtNPCName.Text, f.txtNPCSubname.Text, f.cmbNPCType.Text, f.cmbNPCFamily.Text, f.cmbNPCRank.Text });
+                Assert.Equal(72, f.nudNPCLvlMax.Value);
                 Assert.Equal("Monster [14]", f.cmbNPCFaction.Text);
                 Assert.Equal("129", f.lblNPCFlagsTrigger.Text);
                 Assert.Equal("Melee DPS: 10", f.lblNPCDPS.Text);
+                f.mtbNPCRDamageMax.Text = "30";
+                f.mtbNPCRDamageMin.Text = "10";
+                f.mtbNPCRSpeed.Text = "500";
+                Assert.Equal("Ranged DPS: 40", f.lblNPCRDPS.Text);
                 Assert.Equal(250, f.gcNPCMoneyDrop.GetValue());
             });
         }
@@ -106,10 +110,10 @@ namespace SelteNix.Tests
                 Assert.Equal(2000L, Convert.ToInt64(TestDb.Scalar("SELECT `attacktime` FROM `creature_proto` WHERE `entry` = 40")));
 
                 TestDb.Execute("INSERT INTO `creature_names` (`entry`, `name`) VALUES (1, 'One'), (2, 'Two');");
-                f.mtbNPCID.Text = "";
+                f.btnNPCClear.PerformClick();
                 Assert.Equal(new[] { "NPC created successfuly as entry #3." }, Ui.Answering(() => f.cmdNPCUpdate.PerformClick()));
                 Assert.Equal("3", f.mtbNPCID.Text);
-                Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM `creature_proto` WHERE `entry` = 3")));
+                Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT `attacktype` FROM `creature_proto` WHERE `entry` = 3")));
 
                 TestDb.Execute("DROP TABLE `creature_proto`;");
                 f.mtbNPCID.Text = "41";

@@ -13,7 +13,7 @@ namespace SelteNix.Tests
         private static frmEditor Open()
         {
             var f = ItemTests.Open();
-            TestDb.Execute("INSERT INTO `quests` (`entry`, `ZoneId`, `MinLevel`, `questlevel`, `Title`, `Details`, `ObjectiveText1`, `NextQuestId`, `ReqKillMobOrGOId1`, `ReqKillMobOrGOId2`, `RequiredRaces`, `RewRepFaction1`, `RewRepValue1`, `PointX`) VALUES (7, 12, 5, 7, 'Wolves', 'Kill them.$BAll of them.', 'Wolf', 8, 5, 2147483653, 1101, 72, 250, 1.5), (8, 12, 7, 9, 'More Wolves', '', '', 0, 0, 0, 0, 0, 0, 0);");
+            TestDb.Execute("INSERT INTO `quests` (`entry`, `ZoneId`, `MinLevel`, `questlevel`, `Title`, `Details`, `ObjectiveText1`, `NextQuestId`, `ReqKillMobOrGOId1`, `ReqKillMobOrGOId2`, `RequiredRaces`, `RewRepFaction1`, `RewRepValue1`, `PointX`) VALUES (7, 12, 5, 7, 'Wolves', 'Kill them.$BAll of them.', 'Wolf', 8, 5, 2147483653, 1101, 72, 250, 1.5), (8, 0, 7, 9, 'More Wolves', '', '', 0, 0, 0, 0, 0, 0, 0);");
             TestDb.Execute("INSERT INTO `creature_names` (`entry`, `name`) VALUES (5, 'Grey Wolf'); INSERT INTO `gameobject_names` (`entry`, `Name`) VALUES (9, 'Wolf Den');");
             f.tabMain.SelectedTab = f.tapQuests;
             return f;
@@ -60,6 +60,7 @@ namespace SelteNix.Tests
             {
                 var f = Open();
                 ChooseQuest(f.btnChooseQuest, "7");
+                f.txtQuestDetails.Text = "Kill them.\nNow.";
                 f.txtQuestObjText1.Text = "First";
                 f.txtQuestObjText2.Text = "Second";
                 f.txtQuestObjText3.Text = "Third";
@@ -69,6 +70,7 @@ namespace SelteNix.Tests
                 f.clbQuestFlags.SetItemChecked(f.clbQuestFlags.Items.IndexOf("Sharable [8]"), true);
                 Assert.StartsWith("An entry with this ID (7) is already used", Assert.Single(Ui.Answering(() => f.btnQuestUpdate.PerformClick(), box => DialogResult.Yes)));
                 Assert.Equal(2147483657L, Convert.ToInt64(TestDb.Scalar("SELECT `ReqKillMobOrGOId3` FROM `quests` WHERE `entry` = 7")));
+                Assert.Equal("Kill them.$BNow.", TestDb.Scalar("SELECT `Details` FROM `quests` WHERE `entry` = 7"));
 
                 f.btnQuestsClear.PerformClick();
                 ChooseQuest(f.btnChooseQuest, "7");
@@ -89,9 +91,10 @@ namespace SelteNix.Tests
                 Assert.Equal("More Wolves", TestDb.Scalar("SELECT `Title` FROM `quests` WHERE `entry` = 40"));
 
                 TestDb.Execute("INSERT INTO `quests` (`entry`) VALUES (1), (2);");
-                f.mtbQuestEntry.Text = "";
+                f.btnQuestsClear.PerformClick();
                 Assert.Equal(new[] { "Quest created successfuly as entry #3." }, Ui.Answering(() => f.btnQuestUpdate.PerformClick()));
                 Assert.Equal("3", f.mtbQuestEntry.Text);
+                Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT `ReqKillMobOrGOId1` + `ReqKillMobOrGOId4` FROM `quests` WHERE `entry` = 3")));
 
                 TestDb.Execute("ALTER TABLE `quests` DROP COLUMN `EndText`;");
                 f.mtbQuestEntry.Text = "41";
@@ -129,7 +132,10 @@ namespace SelteNix.Tests
                 var f = Open();
                 ChooseQuest(f.btnChooseQuest, "7");
                 Assert.StartsWith("Any changes you made", Assert.Single(Ui.Answering(() => f.btnQuestGoNext.PerformClick(), box => DialogResult.Yes)));
-                Assert.Equal(new[] { "8", "More Wolves" }, new[] { f.mtbQuestEntry.Text, f.txtQuestTitle.Text });
+                Assert.Equal(new[] { "8", "More Wolves", "0" }, new[] { f.mtbQuestEntry.Text, f.txtQuestTitle.Text, f.cmbQuestZoneID.Text });
+                f.mtbQuestPrevQ.Text = "7";
+                Ui.Answering(() => f.btnQuestGoPrev.PerformClick(), box => DialogResult.Yes);
+                Assert.Equal("Elwynn Forest [12]", f.cmbQuestZoneID.Text);
                 f.mtbQuestPrevQ.Text = "99";
                 Assert.Equal(new[] { "No quest found with this ID." }, Ui.Answering(() => f.btnQuestGoPrev.PerformClick()));
             });
