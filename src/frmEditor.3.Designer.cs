@@ -1910,7 +1910,7 @@ namespace SelteNix
             //lblNPCDPS
             //
             lblNPCDPS.AutoSize = true;
-            lblNPCDPS.Location = new System.Drawing.Point(296, 36);
+            lblNPCDPS.Location = new System.Drawing.Point(318, 36);
             lblNPCDPS.Name = "lblNPCDPS";
             lblNPCDPS.Size = new System.Drawing.Size(120, 13);
             lblNPCDPS.TabIndex = 10;
@@ -1967,7 +1967,7 @@ namespace SelteNix
             //lblNPCRDPS
             //
             lblNPCRDPS.AutoSize = true;
-            lblNPCRDPS.Location = new System.Drawing.Point(296, 66);
+            lblNPCRDPS.Location = new System.Drawing.Point(318, 66);
             lblNPCRDPS.Name = "lblNPCRDPS";
             lblNPCRDPS.Size = new System.Drawing.Size(120, 13);
             lblNPCRDPS.TabIndex = 17;
