@@ -493,15 +493,18 @@ namespace SelteNix
 				myCmd.Parameters.AddWithValue("@entry", mtbQuestPrevQ.Text);
 				MySqlDataReader myRdr = myCmd.ExecuteReader();
 				if (myRdr.HasRows) {
-					if (Interaction.MsgBox("Any changes you made to this quest without clicking \"Update\" will be lost. Are you sure you want to edit this quest?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Quest Editor") == MsgBoxResult.Yes) {
-						myRdr.Read();
-						mtbQuestEntry.Text = mtbQuestPrevQ.Text;
-						mdlMain.LoadQuest(myRdr);
-						DefaultValues[2].Clear();
-						DefaultRecursive(DefaultValues[2], grpQuest);
+					try {
+						if (Interaction.MsgBox("Any changes you made to this quest without clicking \"Update\" will be lost. Are you sure you want to edit this quest?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Quest Editor") == MsgBoxResult.Yes) {
+							myRdr.Read();
+							mtbQuestEntry.Text = mtbQuestPrevQ.Text;
+							mdlMain.LoadQuest(myRdr);
+							DefaultValues[2].Clear();
+							DefaultRecursive(DefaultValues[2], grpQuest);
+						}
+					} finally {
+						if (myRdr != null)
+							myRdr.Close();
 					}
-					if (myRdr != null)
-						myRdr.Close();
 				} else {
 					if (myRdr != null)
 						myRdr.Close();
@@ -517,15 +520,18 @@ namespace SelteNix
 				myCmd.Parameters.AddWithValue("@entry", mtbQuestNextQ.Text);
 				MySqlDataReader myRdr = myCmd.ExecuteReader();
 				if (myRdr.HasRows) {
-					if (Interaction.MsgBox("Any changes you made to this quest without clicking \"Update\" will be lost. Are you sure you want to edit this quest?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Quest Editor") == MsgBoxResult.Yes) {
-						myRdr.Read();
-						mtbQuestEntry.Text = mtbQuestNextQ.Text;
-						mdlMain.LoadQuest(myRdr);
-						DefaultValues[2].Clear();
-						DefaultRecursive(DefaultValues[2], grpQuest);
+					try {
+						if (Interaction.MsgBox("Any changes you made to this quest without clicking \"Update\" will be lost. Are you sure you want to edit this quest?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Quest Editor") == MsgBoxResult.Yes) {
+							myRdr.Read();
+							mtbQuestEntry.Text = mtbQuestNextQ.Text;
+							mdlMain.LoadQuest(myRdr);
+							DefaultValues[2].Clear();
+							DefaultRecursive(DefaultValues[2], grpQuest);
+						}
+					} finally {
+						if (myRdr != null)
+							myRdr.Close();
 					}
-					if (myRdr != null)
-						myRdr.Close();
 				} else {
 					if (myRdr != null)
 						myRdr.Close();

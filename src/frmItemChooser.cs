@@ -48,32 +48,38 @@ namespace SelteNix
 			}
 			dr.Read();
 			frmEditor f = My.MyProject.Forms.frmEditor;
-			if (Field != null)
+			try
 			{
-				Field.Text = mtbID.Text;
+				if (Field != null)
+				{
+					Field.Text = mtbID.Text;
+				}
+				else if (DisplayField != null)
+				{
+					DisplayField.Text = Conversions.ToString(dr.GetInt64("displayid"));
+				}
+				else if (List != null)
+				{
+					List.Items.Add(dr.GetString("name1") + " [" + mtbID.Text + "]");
+				}
+				else if (Linker)
+				{
+					ListViewItem row = f.lsvLNVendors.Items.Add(mtbID.Text);
+					row.SubItems.Add(dr.GetString("name1"));
+					row.SubItems.Add(Conversions.ToString(f.nudLNMinAmount.Value));
+					row.SubItems.Add(Conversions.ToString(f.nudLNMaxAmount.Value));
+					row.SubItems.Add(Conversions.ToString(f.nudLNInctime.Value));
+					row.SubItems.Add(f.mtbLNExtendedCost.Text);
+				}
+				else
+				{
+					LoadItem(f, dr);
+				}
 			}
-			else if (DisplayField != null)
+			finally
 			{
-				DisplayField.Text = Conversions.ToString(dr.GetInt64("displayid"));
+				dr.Close();
 			}
-			else if (List != null)
-			{
-				List.Items.Add(dr.GetString("name1") + " [" + mtbID.Text + "]");
-			}
-			else if (Linker)
-			{
-				ListViewItem row = f.lsvLNVendors.Items.Add(mtbID.Text);
-				row.SubItems.Add(dr.GetString("name1"));
-				row.SubItems.Add(Conversions.ToString(f.nudLNMinAmount.Value));
-				row.SubItems.Add(Conversions.ToString(f.nudLNMaxAmount.Value));
-				row.SubItems.Add(Conversions.ToString(f.nudLNInctime.Value));
-				row.SubItems.Add(f.mtbLNExtendedCost.Text);
-			}
-			else
-			{
-				LoadItem(f, dr);
-			}
-			dr.Close();
 			return true;
 		}
 

@@ -445,8 +445,14 @@ namespace SelteNix
 					frmMain.mtbQuestEntry.Text = mtbQuestID.Text;
 					// LoadQuest reads from the current row, so the reader must stay open until it
 					// returns.
-					mdlMain.LoadQuest(dr);
-					if (dr != null) dr.Close();
+					try
+					{
+						mdlMain.LoadQuest(dr);
+					}
+					finally
+					{
+						if (dr != null) dr.Close();
+					}
 					// The defaults snapshot for the quest group is rebuilt after LoadQuest, so it
 					// holds the loaded quest's values.
 					frmMain.DefaultValues[2].Clear();

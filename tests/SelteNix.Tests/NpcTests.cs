@@ -50,6 +50,9 @@ namespace SelteNix.Tests
                 chooser.mtbNPCID.Text = "77";
                 Assert.Equal(new[] { "No NPC found with this ID." }, Ui.Answering(() => chooser.btnChoose.PerformClick()));
                 Assert.True(chooser.Visible);
+                TestDb.Execute("INSERT INTO `creature_names` (`entry`, `name`, `type`) VALUES (9, 'Odd Beast', 14);");
+                chooser.mtbNPCID.Text = "9";
+                Assert.ThrowsAny<ArgumentException>(() => chooser.btnChoose.PerformClick());
 
                 chooser.lstResults.SelectedIndex = 0;
                 typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(chooser, new object[] { new KeyEventArgs(Keys.Return) });

@@ -14,6 +14,7 @@ namespace SelteNix.Tests
         {
             var f = ItemTests.Open();
             TestDb.Execute("INSERT INTO `quests` (`entry`, `ZoneId`, `MinLevel`, `questlevel`, `Title`, `Details`, `ObjectiveText1`, `NextQuestId`, `ReqKillMobOrGOId1`, `ReqKillMobOrGOId2`, `RequiredRaces`, `RewRepFaction1`, `RewRepValue1`, `PointX`) VALUES (7, 12, 5, 7, 'Wolves', 'Kill them.$BAll of them.', 'Wolf', 8, 5, 2147483653, 1101, 72, 250, 1.5), (8, 0, 7, 9, 'More Wolves', '', '', 0, 0, 0, 0, 0, 0, 0);");
+            TestDb.Execute("INSERT INTO `quests` (`entry`, `Title`, `MinLevel`) VALUES (9, 'Mountain Pass', 300);");
             TestDb.Execute("INSERT INTO `creature_names` (`entry`, `name`) VALUES (5, 'Grey Wolf'); INSERT INTO `gameobject_names` (`entry`, `Name`) VALUES (9, 'Wolf Den');");
             f.tabMain.SelectedTab = f.tapQuests;
             return f;
@@ -40,6 +41,8 @@ namespace SelteNix.Tests
                 Assert.Equal(new object[] { "7 - Wolves", "8 - More Wolves" }, chooser.lstResults.Items.Cast<object>());
                 chooser.mtbQuestID.Text = "99";
                 Assert.Equal(new[] { "No quest found with this ID." }, Ui.Answering(() => chooser.btnChoose.PerformClick()));
+                chooser.mtbQuestID.Text = "9";
+                Assert.ThrowsAny<ArgumentException>(() => chooser.btnChoose.PerformClick());
                 chooser.lstResults.SelectedIndex = 0;
                 chooser.btnChoose.PerformClick();
                 Assert.True(f.Enabled);
@@ -136,6 +139,8 @@ namespace SelteNix.Tests
                 f.mtbQuestPrevQ.Text = "7";
                 Ui.Answering(() => f.btnQuestGoPrev.PerformClick(), box => DialogResult.Yes);
                 Assert.Equal("Elwynn Forest [12]", f.cmbQuestZoneID.Text);
+                f.mtbQuestPrevQ.Text = "9";
+                Assert.ThrowsAny<ArgumentException>(() => Ui.Answering(() => f.btnQuestGoPrev.PerformClick(), box => DialogResult.Yes));
                 f.mtbQuestPrevQ.Text = "99";
                 Assert.Equal(new[] { "No quest found with this ID." }, Ui.Answering(() => f.btnQuestGoPrev.PerformClick()));
             });
