@@ -63,16 +63,17 @@ namespace SelteNix
                     // Entry as the edit, or the diff compares unrelated rows.
                     newCommand = new MySqlCommand("SELECT * FROM `" + Table + "` WHERE `" + EntryField + "` = " + Conversions.ToString(Entry) + " LIMIT 1;", mdlMain.Connection);
                     dataReader = newCommand.ExecuteReader();
-                    dataReader.Read();
-                    // This is one slot per column. If Read found no row, the IsDBNull and
-                    // GetString calls below throw.
+                    // This is one slot per column. If Read finds no row, every slot stays null.
                     Values = new string[dataReader.FieldCount - 1 + 1];
-                    for (int index2 = 0; index2 <= (Values.Length - 1); index2 = index2 + 1)
+                    if (dataReader.Read())
                     {
-                        if (dataReader.IsDBNull(index2))
-                            Values[index2] = null;
-                        else
-                            Values[index2] = dataReader.GetString(index2);
+                        for (int index2 = 0; index2 <= (Values.Length - 1); index2 = index2 + 1)
+                        {
+                            if (dataReader.IsDBNull(index2))
+                                Values[index2] = null;
+                            else
+                                Values[index2] = dataReader.GetString(index2);
+                        }
                     }
 
                     dataReader.Close();
@@ -90,30 +91,33 @@ namespace SelteNix
                 {
                     newCommand = new MySqlCommand("SELECT * FROM `" + Table + "` WHERE `" + EntryField + "` = " + Conversions.ToString(Entry) + " LIMIT 1;", mdlMain.Connection);
                     dataReader = newCommand.ExecuteReader();
-                    dataReader.Read();
                     // This loop uses the column count from the first read. Both reads select *
-                    // from the same table, so their column order matches index for index.
-                    for (int i = 0; i <= (Values.Length - 1); i = i + 1)
+                    // from the same table, so their column order matches index for index. When
+                    // the row is gone (no row, or its key changed), nothing is compared.
+                    if (dataReader.Read())
                     {
-                        if (dataReader.IsDBNull(i))
+                        for (int i = 0; i <= (Values.Length - 1); i = i + 1)
                         {
-                            // CompareString treats null and "" as equal. A column that changes
-                            // from an empty string to NULL is therefore not written to the log.
-                            if (Operators.CompareString(Values[i], null, false) != 0)
+                            if (dataReader.IsDBNull(i))
+                            {
+                                // CompareString treats null and "" as equal. A column that changes
+                                // from an empty string to NULL is therefore not written to the log.
+                                if (Operators.CompareString(Values[i], null, false) != 0)
+                                {
+                                    if (Operators.CompareString(UpdateString, "", false) != 0)
+                                        UpdateString = UpdateString + ", ";
+                                    UpdateString = UpdateString + "`" + dataReader.GetName(i) + "` = NULL";
+                                }
+                            }
+                            else if (Operators.CompareString(Values[i], dataReader.GetString(i), false) != 0)
                             {
                                 if (Operators.CompareString(UpdateString, "", false) != 0)
                                     UpdateString = UpdateString + ", ";
-                                UpdateString = UpdateString + "`" + dataReader.GetName(i) + "` = NULL";
+                                // Backslashes are doubled before quotes are escaped. Otherwise the
+                                // backslash added in front of a quote would be doubled again. For
+                                // example, it's becomes 'it\'s'.
+                                UpdateString = UpdateString + "`" + dataReader.GetName(i) + "` = '" + dataReader.GetString(i).Replace("\\", "\\\\").Replace("'", "\\'") + "'";
                             }
-                        }
-                        else if (Operators.CompareString(Values[i], dataReader.GetString(i), false) != 0)
-                        {
-                            if (Operators.CompareString(UpdateString, "", false) != 0)
-                                UpdateString = UpdateString + ", ";
-                            // Backslashes are doubled before quotes are escaped. Otherwise the
-                            // backslash added in front of a quote would be doubled again. For
-                            // example, it's becomes 'it\'s'.
-                            UpdateString = UpdateString + "`" + dataReader.GetName(i) + "` = '" + dataReader.GetString(i).Replace("\\", "\\\\").Replace("'", "\\'") + "'";
                         }
                     }
 

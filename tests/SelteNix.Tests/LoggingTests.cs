@@ -52,11 +52,17 @@ namespace SelteNix.Tests
                 NpcTests.Choose(f.cmdChooseNPC, "5");
                 f.txtNPCSubname.Text = "Pack Leader";
                 var texts = Ui.Answering(() => f.cmdNPCUpdate.PerformClick(), box => Ui.MessageText(box).StartsWith("No changes") ? DialogResult.No : DialogResult.Yes);
-                MySettingsProperty.Settings.log = false;
                 Assert.Equal(2, texts.Count);
                 Assert.StartsWith("No changes has been made to table `creature_proto`", texts[1]);
+
+                TestDb.Execute("DELETE FROM `creature_proto` WHERE `entry` = 6;");
+                NpcTests.Choose(f.cmdChooseNPC, "6");
+                f.txtNPCSubname.Text = "Lone";
+                texts = Ui.Answering(() => f.cmdNPCUpdate.PerformClick(), box => Ui.MessageText(box).StartsWith("No changes") ? DialogResult.No : DialogResult.Yes);
+                MySettingsProperty.Settings.log = false;
+                Assert.StartsWith("No changes has been made to table `creature_proto`", texts[1]);
             });
-            Assert.Equal(new[] { "UPDATE `creature_names` SET `subname` = 'Pack Leader' WHERE `entry` = 5 LIMIT 1;" }, File.ReadAllLines(log).Where(l => l != ""));
+            Assert.Equal(new[] { "UPDATE `creature_names` SET `subname` = 'Pack Leader' WHERE `entry` = 5 LIMIT 1;", "UPDATE `creature_names` SET `subname` = 'Lone' WHERE `entry` = 6 LIMIT 1;" }, File.ReadAllLines(log).Where(l => l != ""));
         }
 
         [Fact]
