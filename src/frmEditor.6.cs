@@ -183,7 +183,7 @@ namespace SelteNix
 			}
 			if (!(READER == null)) READER.Close();
 			
-			cmbWZone.SelectedIndex = 0;
+			if (cmbWZone.Items.Count > 0) cmbWZone.SelectedIndex = 0;
 		}
 		
 		private void btnWEdit_Click(object sender, System.EventArgs e)

@@ -243,6 +243,10 @@ namespace SelteNix.Tests
                 f.btnWCancel.PerformClick();
                 Assert.Equal(1, Count("`weather` WHERE `zoneId` = 12 AND `high_chance` = 40"));
                 Assert.Equal("100%", f.txtWC1.Text);
+
+                TestDb.Execute("DELETE FROM `weather`;");
+                f.btnWReload.PerformClick();
+                Assert.Empty(f.cmbWZone.Items);
             });
         }
     }
