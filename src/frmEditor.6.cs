@@ -331,7 +331,6 @@ namespace SelteNix
 				cmbItemBonding.Items[1] = "Binds to Account";
 				cmbItemBonding.Enabled = false;
 			} else {
-				cmbItemBonding.SelectedIndex = 1;
 				cmbItemBonding.Items[1] = "Binds on Pickup";
 				cmbItemBonding.Enabled = true;
 			}
