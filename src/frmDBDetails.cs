@@ -963,7 +963,18 @@ namespace SelteNix
 			mdlMain.Password = txtPassword.Text;
 			mdlMain.DB = txtDatabase.Text;
 			mdlMain.Host = txtHost.Text;
-			mdlMain.Port = Conversions.ToInteger(txtPort.Text);
+			try
+			{
+				mdlMain.Port = Conversions.ToInteger(txtPort.Text);
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				txtPort.Focus();
+				Interaction.MsgBox("Please check the value you entered.\r\nDefault Port: 3306", MsgBoxStyle.Exclamation, "Incorrect Value");
+				ProjectData.ClearProjectError();
+				return;
+			}
 			Enabled = false;
 			frmEditor frmEditor = SelteNix.My.MyProject.Forms.frmEditor;
 			string[] obj = new string[5]

@@ -132,7 +132,7 @@ namespace SelteNix.Tests
         }
 
         [Fact]
-        public void Leaving_the_port_with_text_that_is_not_a_number_reports_it()
+        public void A_port_that_is_not_a_number_is_reported_on_leaving_and_on_proceed()
         {
             Ui.Run(() =>
             {
@@ -141,6 +141,12 @@ namespace SelteNix.Tests
                 Assert.StartsWith("Please check the value you entered.", Assert.Single(Ui.Answering(() => Ui.Leave(form.txtPort))));
                 form.txtPort.Text = "3306";
                 Assert.Empty(Ui.Answering(() => Ui.Leave(form.txtPort)));
+
+                Fill(form, TestDb.Password);
+                form.txtPort.Text = "";
+                Assert.StartsWith("Please check the value you entered.", Assert.Single(Ui.Answering(() => form.btnOk.PerformClick())));
+                Assert.True(form.Enabled);
+                Assert.False(MyProject.Forms.frmEditor.Visible);
             });
         }
     }
