@@ -1104,6 +1104,7 @@ namespace SelteNix
 					}
 					num3 = checked((int)unchecked(num3 + 1));
 				}
+				SelteNix.My.MySettingsProperty.Settings.Save();
 			}
 		}
 
@@ -1161,8 +1162,8 @@ namespace SelteNix
 				else
 				{
 					SetVisible(lblChecking2, false);
-					SetVisible(lblFound, false);
-					SetVisible(lbnDownload, false);
+					SetVisible(lblFound, true);
+					SetVisible(lbnDownload, true);
 				}
 				if (SelteNix.My.MyProject.Computer.FileSystem.FileExists("temp"))
 				{

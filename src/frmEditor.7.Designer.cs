@@ -72,17 +72,14 @@ namespace SelteNix
             set
             {
                 System.EventHandler o_txtQuestObjText_Leave = new System.EventHandler(txtQuestObjText_Leave);
-                System.EventHandler l_txtQuestObjText_Leave = new System.EventHandler(txtQuestObjText_Leave);
                 if (_txtQuestObjText1 != null)
                 {
                     _txtQuestObjText1.Leave -= o_txtQuestObjText_Leave;
-                    _txtQuestObjText1.Leave -= l_txtQuestObjText_Leave;
                 }
                 _txtQuestObjText1 = value;
                 if (_txtQuestObjText1 != null)
                 {
                     _txtQuestObjText1.Leave += o_txtQuestObjText_Leave;
-                    _txtQuestObjText1.Leave += l_txtQuestObjText_Leave;
                 }
             }
         }

@@ -28,7 +28,8 @@ namespace SelteNix
             try
             {
                 // Pooling is off, so every ConnectToDB opens a fresh physical connection. The
-                // static Connection is replaced, not closed.
+                // static Connection is closed before it is replaced.
+                if (Connection != null) Connection.Close();
                 Connection = new MySqlConnection("server=" + mdlMain.Host + ";user id=" + mdlMain.Username + "; password=" + mdlMain.Password + "; port=" + Conversions.ToString(mdlMain.Port) + "; database=" + mdlMain.DB + "; pooling=false");
                 Connection.Open();
             }
