@@ -104,6 +104,7 @@ namespace SelteNix.Tests
         /// <summary>Clicks Import and picks the file in the file window.</summary>
         private static System.Collections.Generic.List<string> Import(frmDBDetails form, string file)
         {
+            form.opfImport.InitialDirectory = Path.GetDirectoryName(file);
             return Ui.Answering(() => form.btnImport.PerformClick(), dialog =>
             {
                 if (Ui.MessageText(dialog) != null) return DialogResult.OK;
