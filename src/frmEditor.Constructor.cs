@@ -11,10 +11,6 @@ namespace SelteNix
 			base.Load += new EventHandler(this.frmEditor_Load);
 			this.DefaultValues = new Microsoft.VisualBasic.Collection[3];
 			this.ClearValues = new Microsoft.VisualBasic.Collection[3];
-			this.a = new StaticLocalInitFlag();
-			this.b = new StaticLocalInitFlag();
-			this.c = new StaticLocalInitFlag();
-			this.d = new StaticLocalInitFlag();
 			this.InitializeComponent();
 		}
 	}

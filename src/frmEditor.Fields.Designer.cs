@@ -623,11 +623,6 @@ namespace SelteNix
 		private int EntryEditing;
 		private bool Adding;
 
-		private StaticLocalInitFlag a;
-		private StaticLocalInitFlag b;
-		private StaticLocalInitFlag c;
-		private StaticLocalInitFlag d;
-
 		internal virtual Button btnDBDetails
 		{
 			[DebuggerNonUserCode()]
