@@ -798,21 +798,20 @@ namespace SelteNix
 
 		public string GetContents(string URL)
 		{
-			char[] array;
-			int num2;
+			char[] buffer;
+			int count;
 			string text = "";
 			System.Net.WebRequest webRequest = System.Net.WebRequest.Create(URL);
 			System.Net.WebResponse response = webRequest.GetResponse();
 			System.IO.Stream responseStream = response.GetResponseStream();
 			System.Text.Encoding encoding = System.Text.Encoding.GetEncoding("utf-8");
 			System.IO.StreamReader streamReader = new System.IO.StreamReader(responseStream, encoding);
-			array = new char[257];
-			num2 = streamReader.Read(array, 0, 256);
-			while (num2 > 0)
+			buffer = new char[257];
+			count = streamReader.Read(buffer, 0, 256);
+			while (count > 0)
 			{
-				string str = new string(array, 0, num2);
-				text += str;
-				num2 = streamReader.Read(array, 0, 256);
+				text += new string(buffer, 0, count);
+				count = streamReader.Read(buffer, 0, 256);
 				System.Windows.Forms.Application.DoEvents();
 			}
 			streamReader.Close();
@@ -822,102 +821,69 @@ namespace SelteNix
 
 		public void UpdateDetails(bool Add)
 		{
-			string[] array = SelteNix.My.MySettingsProperty.Settings.username.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array2 = SelteNix.My.MySettingsProperty.Settings.password.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array3 = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array4 = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array5 = SelteNix.My.MySettingsProperty.Settings.port.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			if (LastIndex != checked(cmbSaved.Items.Count - 1))
+			string[] usernames = SelteNix.My.MySettingsProperty.Settings.username.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] passwords = SelteNix.My.MySettingsProperty.Settings.password.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] databases = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] hosts = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] ports = SelteNix.My.MySettingsProperty.Settings.port.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			if (LastIndex != cmbSaved.Items.Count - 1)
 			{
 				SelteNix.My.MySettingsProperty.Settings.username = "";
 				SelteNix.My.MySettingsProperty.Settings.password = "";
 				SelteNix.My.MySettingsProperty.Settings.database = "";
 				SelteNix.My.MySettingsProperty.Settings.host = "";
 				SelteNix.My.MySettingsProperty.Settings.port = "";
-				int num = 0;
-				int num2 = checked((int)unchecked(array.Length - 1));
-				int num3 = num;
-				while (num3 <= num2)
+				for (int i = 0; i <= usernames.Length - 1; i++)
 				{
-					if (num3 != 0)
+					if (i != 0)
 					{
-						SelteNix.My.MySettings settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.username += "\u000F";
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.password += "\u000F";
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.database += "\u000F";
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.host += "\u000F";
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.port += "\u000F";
+						SelteNix.My.MySettingsProperty.Settings.username += "\u000F";
+						SelteNix.My.MySettingsProperty.Settings.password += "\u000F";
+						SelteNix.My.MySettingsProperty.Settings.database += "\u000F";
+						SelteNix.My.MySettingsProperty.Settings.host += "\u000F";
+						SelteNix.My.MySettingsProperty.Settings.port += "\u000F";
 					}
-					if (num3 == LastIndex)
+					if (i == LastIndex)
 					{
-						SelteNix.My.MySettings settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.username += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtUsername.Text, "", TextCompare: false) == 0, '\u0010', txtUsername.Text));
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.password += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPassword.Text, "", TextCompare: false) == 0, '\u0010', txtPassword.Text));
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.database += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtDatabase.Text, "", TextCompare: false) == 0, '\u0010', txtDatabase.Text));
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.host += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtHost.Text, "", TextCompare: false) == 0, '\u0010', txtHost.Text));
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.port += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPort.Text, "", TextCompare: false) == 0, '\u0010', txtPort.Text));
+						SelteNix.My.MySettingsProperty.Settings.username += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtUsername.Text, "", TextCompare: false) == 0, '\u0010', txtUsername.Text));
+						SelteNix.My.MySettingsProperty.Settings.password += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPassword.Text, "", TextCompare: false) == 0, '\u0010', txtPassword.Text));
+						SelteNix.My.MySettingsProperty.Settings.database += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtDatabase.Text, "", TextCompare: false) == 0, '\u0010', txtDatabase.Text));
+						SelteNix.My.MySettingsProperty.Settings.host += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtHost.Text, "", TextCompare: false) == 0, '\u0010', txtHost.Text));
+						SelteNix.My.MySettingsProperty.Settings.port += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPort.Text, "", TextCompare: false) == 0, '\u0010', txtPort.Text));
 					}
 					else
 					{
-						SelteNix.My.MySettings settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.username += array[num3];
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.password += array2[num3];
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.database += array3[num3];
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.host += array4[num3];
-						settings = SelteNix.My.MySettingsProperty.Settings;
-						settings.port += array5[num3];
+						SelteNix.My.MySettingsProperty.Settings.username += usernames[i];
+						SelteNix.My.MySettingsProperty.Settings.password += passwords[i];
+						SelteNix.My.MySettingsProperty.Settings.database += databases[i];
+						SelteNix.My.MySettingsProperty.Settings.host += hosts[i];
+						SelteNix.My.MySettingsProperty.Settings.port += ports[i];
 					}
-					num3 = checked((int)unchecked(num3 + 1));
 				}
 			}
 			else if (Add)
 			{
 				if (Operators.CompareString(SelteNix.My.MySettingsProperty.Settings.username, "", TextCompare: false) != 0)
 				{
-					SelteNix.My.MySettings settings = SelteNix.My.MySettingsProperty.Settings;
-					settings.username += "\u000F";
-					settings = SelteNix.My.MySettingsProperty.Settings;
-					settings.password += "\u000F";
-					settings = SelteNix.My.MySettingsProperty.Settings;
-					settings.database += "\u000F";
-					settings = SelteNix.My.MySettingsProperty.Settings;
-					settings.host += "\u000F";
-					settings = SelteNix.My.MySettingsProperty.Settings;
-					settings.port += "\u000F";
+					SelteNix.My.MySettingsProperty.Settings.username += "\u000F";
+					SelteNix.My.MySettingsProperty.Settings.password += "\u000F";
+					SelteNix.My.MySettingsProperty.Settings.database += "\u000F";
+					SelteNix.My.MySettingsProperty.Settings.host += "\u000F";
+					SelteNix.My.MySettingsProperty.Settings.port += "\u000F";
 				}
-				SelteNix.My.MySettings settings2 = SelteNix.My.MySettingsProperty.Settings;
-				settings2.username += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtUsername.Text, "", TextCompare: false) == 0, '\u0010', txtUsername.Text));
-				settings2 = SelteNix.My.MySettingsProperty.Settings;
-				settings2.password += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPassword.Text, "", TextCompare: false) == 0, '\u0010', txtPassword.Text));
-				settings2 = SelteNix.My.MySettingsProperty.Settings;
-				settings2.database += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtDatabase.Text, "", TextCompare: false) == 0, '\u0010', txtDatabase.Text));
-				settings2 = SelteNix.My.MySettingsProperty.Settings;
-				settings2.host += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtHost.Text, "", TextCompare: false) == 0, '\u0010', txtHost.Text));
-				settings2 = SelteNix.My.MySettingsProperty.Settings;
-				settings2.port += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPort.Text, "", TextCompare: false) == 0, '\u0010', txtPort.Text));
+				SelteNix.My.MySettingsProperty.Settings.username += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtUsername.Text, "", TextCompare: false) == 0, '\u0010', txtUsername.Text));
+				SelteNix.My.MySettingsProperty.Settings.password += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPassword.Text, "", TextCompare: false) == 0, '\u0010', txtPassword.Text));
+				SelteNix.My.MySettingsProperty.Settings.database += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtDatabase.Text, "", TextCompare: false) == 0, '\u0010', txtDatabase.Text));
+				SelteNix.My.MySettingsProperty.Settings.host += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtHost.Text, "", TextCompare: false) == 0, '\u0010', txtHost.Text));
+				SelteNix.My.MySettingsProperty.Settings.port += Conversions.ToString(Interaction.IIf(Operators.CompareString(txtPort.Text, "", TextCompare: false) == 0, '\u0010', txtPort.Text));
 			}
 			int selectedIndex = cmbSaved.SelectedIndex;
 			cmbSaved.Items.Clear();
-			string[] array6 = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array7 = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			int num4 = 0;
-			int num5 = checked((int)unchecked(array6.Length - 1));
-			int num6 = num4;
-			while (num6 <= num5)
+			databases = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			hosts = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			for (int i = 0; i <= databases.Length - 1; i++)
 			{
-				cmbSaved.Items.Add("'" + Conversions.ToString(Interaction.IIf(Operators.CompareString(array6[num6], "\u0010", TextCompare: false) == 0, "", array6[num6])) + "' on '" + Conversions.ToString(Interaction.IIf(Operators.CompareString(array7[num6], "\u0010", TextCompare: false) == 0, "", array7[num6])) + "'");
-				num6 = checked((int)unchecked(num6 + 1));
+				cmbSaved.Items.Add("'" + Conversions.ToString(Interaction.IIf(Operators.CompareString(databases[i], "\u0010", TextCompare: false) == 0, "", databases[i])) + "' on '" + Conversions.ToString(Interaction.IIf(Operators.CompareString(hosts[i], "\u0010", TextCompare: false) == 0, "", hosts[i])) + "'");
 			}
 			cmbSaved.Items.Add("New Connection");
 			LastIndex = selectedIndex;
@@ -932,18 +898,14 @@ namespace SelteNix
 			chkComp.Enabled = false;
 			Application.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
 			SelteNix.My.MySettingsProperty.Settings.Reload();
-			string[] array = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array2 = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			int num = 0;
-			int num2 = checked((int)unchecked(array.Length - 1));
-			int num3 = num;
-			while (num3 <= num2)
+			string[] databases = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] hosts = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			for (int i = 0; i <= databases.Length - 1; i++)
 			{
-				cmbSaved.Items.Add("'" + Conversions.ToString(Interaction.IIf(Operators.CompareString(array[num3], "\u0010", TextCompare: false) == 0, "", array[num3])) + "' on '" + Conversions.ToString(Interaction.IIf(Operators.CompareString(array2[num3], "\u0010", TextCompare: false) == 0, "", array2[num3])) + "'");
-				num3 = checked((int)unchecked(num3 + 1));
+				cmbSaved.Items.Add("'" + Conversions.ToString(Interaction.IIf(Operators.CompareString(databases[i], "\u0010", TextCompare: false) == 0, "", databases[i])) + "' on '" + Conversions.ToString(Interaction.IIf(Operators.CompareString(hosts[i], "\u0010", TextCompare: false) == 0, "", hosts[i])) + "'");
 			}
 			cmbSaved.Items.Add("New Connection");
-			LastIndex = checked(cmbSaved.Items.Count - 1);
+			LastIndex = cmbSaved.Items.Count - 1;
 			cmbSaved.SelectedIndex = 0;
 			chkComp.Checked = SelteNix.My.MySettingsProperty.Settings.disable_comp;
 			bgwCheck.RunWorkerAsync();
@@ -977,15 +939,7 @@ namespace SelteNix
 			}
 			Enabled = false;
 			frmEditor frmEditor = SelteNix.My.MyProject.Forms.frmEditor;
-			string[] obj = new string[5]
-			{
-				"Flexible DB Editor (2.0.2) - Database '",
-				mdlMain.DB,
-				"' on '",
-				mdlMain.Host,
-				"'"
-			};
-			frmEditor.Text = string.Concat(obj);
+			frmEditor.Text = "Flexible DB Editor (2.0.2) - Database '" + mdlMain.DB + "' on '" + mdlMain.Host + "'";
 			if (!mdlMain.ConnectToDB())
 			{
 				Interaction.MsgBox("Error while connecting. Two possible problems:\r\n1. The input is wrong. Database connection details suppose to be the same as inside the Ascent config file (and programs like SQLyog).\r\n2. Check if your server is running (WAMP, Apache, etc).", MsgBoxStyle.Critical, "Error");
@@ -1006,7 +960,7 @@ namespace SelteNix
 		{
 			try
 			{
-				_ = Conversions.ToInteger(txtPort.Text) != 0;
+				_ = Conversions.ToInteger(txtPort.Text);
 			}
 			catch (Exception ex)
 			{
@@ -1024,7 +978,7 @@ namespace SelteNix
 				return;
 			}
 			UpdateDetails(false);
-			if (cmbSaved.SelectedIndex == checked(cmbSaved.Items.Count - 1))
+			if (cmbSaved.SelectedIndex == cmbSaved.Items.Count - 1)
 			{
 				txtUsername.Text = "";
 				txtPassword.Text = "";
@@ -1050,59 +1004,47 @@ namespace SelteNix
 
 		private void btnDelete_Click(object sender, EventArgs e)
 		{
-			string[] array = SelteNix.My.MySettingsProperty.Settings.username.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array2 = SelteNix.My.MySettingsProperty.Settings.password.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array3 = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array4 = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			string[] array5 = SelteNix.My.MySettingsProperty.Settings.port.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
-			if (cmbSaved.SelectedIndex != checked(cmbSaved.Items.Count - 1))
+			string[] usernames = SelteNix.My.MySettingsProperty.Settings.username.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] passwords = SelteNix.My.MySettingsProperty.Settings.password.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] databases = SelteNix.My.MySettingsProperty.Settings.database.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] hosts = SelteNix.My.MySettingsProperty.Settings.host.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			string[] ports = SelteNix.My.MySettingsProperty.Settings.port.Split(new string[1] { "\u000F" }, StringSplitOptions.RemoveEmptyEntries);
+			if (cmbSaved.SelectedIndex != cmbSaved.Items.Count - 1)
 			{
 				SelteNix.My.MySettingsProperty.Settings.username = "";
 				SelteNix.My.MySettingsProperty.Settings.password = "";
 				SelteNix.My.MySettingsProperty.Settings.database = "";
 				SelteNix.My.MySettingsProperty.Settings.host = "";
 				SelteNix.My.MySettingsProperty.Settings.port = "";
-				int num = 0;
-				int num2 = checked((int)unchecked(array.Length - 1));
-				int num3 = num;
+				int i = 0;
 				while (true)
 				{
-					if (num3 > num2)
+					if (i > usernames.Length - 1)
 					{
 						DontCall = true;
 						cmbSaved.Items.RemoveAt(cmbSaved.SelectedIndex);
 						DontCall = false;
-						LastIndex = checked(cmbSaved.Items.Count - 1);
+						LastIndex = cmbSaved.Items.Count - 1;
 						cmbSaved.SelectedIndex = 0;
 						break;
 					}
-					if (num3 != cmbSaved.SelectedIndex)
+					if (i != cmbSaved.SelectedIndex)
 					{
-						if (num3 != 0)
+						if (i != 0)
 						{
-							SelteNix.My.MySettings settings = SelteNix.My.MySettingsProperty.Settings;
-							settings.username += "\u000F";
-							settings = SelteNix.My.MySettingsProperty.Settings;
-							settings.password += "\u000F";
-							settings = SelteNix.My.MySettingsProperty.Settings;
-							settings.database += "\u000F";
-							settings = SelteNix.My.MySettingsProperty.Settings;
-							settings.host += "\u000F";
-							settings = SelteNix.My.MySettingsProperty.Settings;
-							settings.port += "\u000F";
+							SelteNix.My.MySettingsProperty.Settings.username += "\u000F";
+							SelteNix.My.MySettingsProperty.Settings.password += "\u000F";
+							SelteNix.My.MySettingsProperty.Settings.database += "\u000F";
+							SelteNix.My.MySettingsProperty.Settings.host += "\u000F";
+							SelteNix.My.MySettingsProperty.Settings.port += "\u000F";
 						}
-						SelteNix.My.MySettings settings2 = SelteNix.My.MySettingsProperty.Settings;
-						settings2.username += array[num3];
-						settings2 = SelteNix.My.MySettingsProperty.Settings;
-						settings2.password += array2[num3];
-						settings2 = SelteNix.My.MySettingsProperty.Settings;
-						settings2.database += array3[num3];
-						settings2 = SelteNix.My.MySettingsProperty.Settings;
-						settings2.host += array4[num3];
-						settings2 = SelteNix.My.MySettingsProperty.Settings;
-						settings2.port += array5[num3];
+						SelteNix.My.MySettingsProperty.Settings.username += usernames[i];
+						SelteNix.My.MySettingsProperty.Settings.password += passwords[i];
+						SelteNix.My.MySettingsProperty.Settings.database += databases[i];
+						SelteNix.My.MySettingsProperty.Settings.host += hosts[i];
+						SelteNix.My.MySettingsProperty.Settings.port += ports[i];
 					}
-					num3 = checked((int)unchecked(num3 + 1));
+					i++;
 				}
 				SelteNix.My.MySettingsProperty.Settings.Save();
 			}
