@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Data;
-using System.Runtime.InteropServices;
 using MySql.Data.MySqlClient;
 
 using System.Windows.Forms;
@@ -38,9 +37,8 @@ namespace SelteNix
                 // Any failure to build or open the connection is reported only as false. The
                 // exception text is discarded.
                 ProjectData.SetProjectError(ex);
-                bool result = false;
                 ProjectData.ClearProjectError();
-                return result;
+                return false;
             }
             return true;
         }
@@ -49,7 +47,7 @@ namespace SelteNix
         /// Table, Entry and EntryField must identify exactly one row, which is snapshotted before
         /// and after the edit. Entry is spliced in as a bare number.
         /// </summary>
-        public static void ExecuteQuery(string QueryString, [Optional, DefaultParameterValue(false)] bool Update, [Optional, DefaultParameterValue(null)] string Table, [Optional, DefaultParameterValue(0)] int Entry, [Optional, DefaultParameterValue("entry")] string EntryField)
+        public static void ExecuteQuery(string QueryString, bool Update = false, string Table = null, int Entry = 0, string EntryField = "entry")
         {
             string[] Values = null;
             MySqlCommand newCommand;
@@ -65,15 +63,15 @@ namespace SelteNix
                     newCommand = new MySqlCommand("SELECT * FROM `" + Table + "` WHERE `" + EntryField + "` = " + Conversions.ToString(Entry) + " LIMIT 1;", mdlMain.Connection);
                     dataReader = newCommand.ExecuteReader();
                     // This is one slot per column. If Read finds no row, every slot stays null.
-                    Values = new string[dataReader.FieldCount - 1 + 1];
+                    Values = new string[dataReader.FieldCount];
                     if (dataReader.Read())
                     {
-                        for (int index2 = 0; index2 <= (Values.Length - 1); index2 = index2 + 1)
+                        for (int i = 0; i <= (Values.Length - 1); i = i + 1)
                         {
-                            if (dataReader.IsDBNull(index2))
-                                Values[index2] = null;
+                            if (dataReader.IsDBNull(i))
+                                Values[i] = null;
                             else
-                                Values[index2] = dataReader.GetString(index2);
+                                Values[i] = dataReader.GetString(i);
                         }
                     }
 
@@ -157,9 +155,8 @@ namespace SelteNix
             {
                 ProjectData.SetProjectError(ex);
                 Interaction.MsgBox("Error occured while writing to the log file. Check file path in \"Logging Settings\" window.", MsgBoxStyle.Critical, "Error");
-                bool result = false;
                 ProjectData.ClearProjectError();
-                return result;
+                return false;
             }
         }
         /// <summary>
@@ -170,7 +167,6 @@ namespace SelteNix
         public static QueryBuilder Export(string Table, int Entry, ref MySqlDataReader Reader)
         {
             QueryBuilder QB = new QueryBuilder();
-            QB = new QueryBuilder();
             for (int i = 0; i <= (Reader.FieldCount - 1); i = i + 1)
             {
                 if (Reader.IsDBNull(i))
@@ -372,7 +368,6 @@ namespace SelteNix
             // Any positive value counts as repeatable. Zero or a negative value leaves the box
             // unchecked.
             f.chkQuestRepeat.Checked = Reader.GetInt64("IsRepeatable") > 0;
-            f = null;
         }
         /// <summary>
         /// This selects the item that GetIndexMinus maps to ID. When there is no match, the raw
