@@ -112,7 +112,7 @@ namespace SelteNix
 		private void btnItemUpdate_Click(object sender, EventArgs e)
 		{
 			int step = 0;
-			MySqlDataReader messyay = null;
+			MySqlDataReader reader = null;
 			try
 			{
 				step = 0;
@@ -187,10 +187,10 @@ namespace SelteNix
 				step = 1;
 				MySqlCommand cmd = new MySqlCommand("SELECT `entry` FROM `items` WHERE `entry` = @entry LIMIT 1;", mdlMain.Connection);
 				cmd.Parameters.AddWithValue("@entry", this.mtbItemEntry.Text);
-				messyay = cmd.ExecuteReader();
-				if (messyay.HasRows & Operators.CompareString(this.mtbItemEntry.Text, "", false) != 0)
+				reader = cmd.ExecuteReader();
+				if (reader.HasRows & Operators.CompareString(this.mtbItemEntry.Text, "", false) != 0)
 				{
-					messyay.Close();
+					reader.Close();
 					if (Interaction.MsgBox("An entry with this ID (" + this.mtbItemEntry.Text + ") is already used by other item." + "\r\n" + "Do you want to change this item details to the details you just entered?" + "\r\n" + "Warning: You can't reverse this action.", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Item Update") == MsgBoxResult.Yes)
 					{
 						step = 2;
@@ -200,7 +200,7 @@ namespace SelteNix
 				}
 				else
 				{
-					messyay.Close();
+					reader.Close();
 					if (Operators.CompareString(this.mtbItemEntry.Text, "", false) != 0)
 					{
 						step = 4;
@@ -213,19 +213,14 @@ namespace SelteNix
 						for (count = 1; count <= 100000; count++)
 						{
 							step = 6;
-							cmd = new MySqlCommand(string.Concat(new string[]
+							cmd = new MySqlCommand("SELECT `entry` FROM `items` WHERE `entry` = " + Conversions.ToString(count) + " LIMIT 1;", mdlMain.Connection);
+							reader = cmd.ExecuteReader();
+							if (!reader.HasRows)
 							{
-								"SELECT `entry` FROM `items` WHERE `entry` = ",
-								Conversions.ToString(count),
-								" LIMIT 1;"
-							}), mdlMain.Connection);
-							messyay = cmd.ExecuteReader();
-							if (!messyay.HasRows)
-							{
-								messyay.Close();
+								reader.Close();
 								break;
 							}
-							messyay.Close();
+							reader.Close();
 						}
 						step = 7;
 						qb.Add("entry", Conversions.ToString(count));
@@ -238,14 +233,13 @@ namespace SelteNix
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception exception = ex;
-				if (messyay != null && !messyay.IsClosed)
+				if (reader != null && !reader.IsClosed)
 				{
-					messyay.Close();
+					reader.Close();
 				}
 				Clipboard.Clear();
-				Clipboard.SetText("(" + Conversions.ToString(step) + ") " + exception.Message);
-				Interaction.MsgBox("Error! Item wasn't updated/added successfuly." + "\r\n" + "Please send this text to me (the error copied to the clipboard):" + "\r\n" + "(" + Conversions.ToString(step) + ") " + exception.Message, MsgBoxStyle.Critical, null);
+				Clipboard.SetText("(" + Conversions.ToString(step) + ") " + ex.Message);
+				Interaction.MsgBox("Error! Item wasn't updated/added successfuly." + "\r\n" + "Please send this text to me (the error copied to the clipboard):" + "\r\n" + "(" + Conversions.ToString(step) + ") " + ex.Message, MsgBoxStyle.Critical, null);
 				ProjectData.ClearProjectError();
 			}
 		}

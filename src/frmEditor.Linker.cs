@@ -21,8 +21,7 @@ namespace SelteNix
                 questClassesChecking = true;
                 if (e.Index == 0)
                 {
-                    var loopTo = clbQuestClasses.Items.Count - 1;
-                    for (int i = 1; i <= loopTo; i++)
+                    for (int i = 1; i <= clbQuestClasses.Items.Count - 1; i++)
                         clbQuestClasses.SetItemChecked(i, e.NewValue == System.Windows.Forms.CheckState.Checked);
                 }
                 else if (e.Index > 0 && e.NewValue == System.Windows.Forms.CheckState.Unchecked)
@@ -54,8 +53,7 @@ namespace SelteNix
                 questRacesChecking = true;
                 if (e.Index == 0)
                 {
-                    var loopTo = clbQuestRaces.Items.Count - 1;
-                    for (int i = 1; i <= loopTo; i++)
+                    for (int i = 1; i <= clbQuestRaces.Items.Count - 1; i++)
                         clbQuestRaces.SetItemChecked(i, e.NewValue == System.Windows.Forms.CheckState.Checked);
                 }
                 else if (e.Index == 1)
@@ -65,8 +63,7 @@ namespace SelteNix
                         clbQuestRaces.SetItemChecked(0, false);
                     }
 
-                    var loopTo1 = 6;
-                    for (int i = 2; i <= loopTo1; i++)
+                    for (int i = 2; i <= 6; i++)
                         clbQuestRaces.SetItemChecked(i, e.NewValue == System.Windows.Forms.CheckState.Checked);
                 }
                 else if (e.Index == 7)
@@ -76,8 +73,7 @@ namespace SelteNix
                         clbQuestRaces.SetItemChecked(0, false);
                     }
 
-                    var loopTo2 = 12;
-                    for (int i = 8; i <= loopTo2; i++)
+                    for (int i = 8; i <= 12; i++)
                         clbQuestRaces.SetItemChecked(i, e.NewValue == System.Windows.Forms.CheckState.Checked);
                 }
                 else if (e.NewValue == System.Windows.Forms.CheckState.Unchecked)
@@ -159,8 +155,7 @@ namespace SelteNix
             }
             reader.Close();
             int i;
-            var loopTo = lstLQStarters.Items.Count - 1;
-            for (i = 0; i <= loopTo; i++)
+            for (i = 0; i <= lstLQStarters.Items.Count - 1; i++)
                 lstLQStarters.Items[i] = GetNPCName(Conversions.ToLong(lstLQStarters.Items[i])) + " [" + Conversions.ToString(lstLQStarters.Items[i]) + "]";
             query = new MySql.Data.MySqlClient.MySqlCommand("SELECT `id` FROM `creature_quest_finisher` WHERE `quest` = @quest;", mdlMain.Connection);
             query.Parameters.AddWithValue("@quest", mtbLQID.Text);
@@ -173,8 +168,7 @@ namespace SelteNix
                 }
             }
             reader.Close();
-            var loopTo1 = lstLQFinishers.Items.Count - 1;
-            for (i = 0; i <= loopTo1; i++)
+            for (i = 0; i <= lstLQFinishers.Items.Count - 1; i++)
                 lstLQFinishers.Items[i] = GetNPCName(Conversions.ToLong(lstLQFinishers.Items[i])) + " [" + Conversions.ToString(lstLQFinishers.Items[i]) + "]";
             query = new MySql.Data.MySqlClient.MySqlCommand("SELECT `id` FROM `gameobject_quest_starter` WHERE `quest` = @quest;", mdlMain.Connection);
             query.Parameters.AddWithValue("@quest", mtbLQID.Text);
@@ -187,8 +181,7 @@ namespace SelteNix
                 }
             }
             reader.Close();
-            var loopTo2 = lstLQGStarters.Items.Count - 1;
-            for (i = 0; i <= loopTo2; i++)
+            for (i = 0; i <= lstLQGStarters.Items.Count - 1; i++)
                 lstLQGStarters.Items[i] = GetGOName(Conversions.ToLong(lstLQGStarters.Items[i])) + " [" + Conversions.ToString(lstLQGStarters.Items[i]) + "]";
             query = new MySql.Data.MySqlClient.MySqlCommand("SELECT `id` FROM `gameobject_quest_finisher` WHERE `quest` = @quest;", mdlMain.Connection);
             query.Parameters.AddWithValue("@quest", mtbLQID.Text);
@@ -201,8 +194,7 @@ namespace SelteNix
                 }
             }
             reader.Close();
-            var loopTo3 = lstLQGFinishers.Items.Count - 1;
-            for (i = 0; i <= loopTo3; i++)
+            for (i = 0; i <= lstLQGFinishers.Items.Count - 1; i++)
                 lstLQGFinishers.Items[i] = GetGOName(Conversions.ToLong(lstLQGFinishers.Items[i])) + " [" + Conversions.ToString(lstLQGFinishers.Items[i]) + "]";
             query = new MySql.Data.MySqlClient.MySqlCommand("SELECT `entry` FROM `items` WHERE `quest_id` = @quest;", mdlMain.Connection);
             query.Parameters.AddWithValue("@quest", mtbLQID.Text);
@@ -215,8 +207,7 @@ namespace SelteNix
                 }
             }
             reader.Close();
-            var loopTo4 = lstLQIStarters.Items.Count - 1;
-            for (i = 0; i <= loopTo4; i++)
+            for (i = 0; i <= lstLQIStarters.Items.Count - 1; i++)
                 lstLQIStarters.Items[i] = GetItemName(Conversions.ToLong(lstLQIStarters.Items[i])) + " [" + Conversions.ToString(lstLQIStarters.Items[i]) + "]";
 
             LQEditing();
@@ -302,36 +293,31 @@ namespace SelteNix
             mdlMain.ExecuteQuery("DELETE FROM `gameobject_quest_finisher` WHERE `quest` = " + QuoteValue(mtbLQID.Text) + ";", false);
             mdlMain.ExecuteQuery("UPDATE `items` SET `quest_id` = 0 WHERE `quest_id` = " + QuoteValue(mtbLQID.Text) + ";", false);
 
-            var loopTo = lstLQStarters.Items.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            for (int i = 0; i <= lstLQStarters.Items.Count - 1; i++)
             {
                 string item = Conversions.ToString(lstLQStarters.Items[i]);
                 mdlMain.ExecuteQuery("INSERT INTO `creature_quest_starter` (`id`, `quest`) VALUES (" + QuoteValue(item.Substring(item.IndexOf("[") + 1, item.IndexOf("]") - item.IndexOf("[") - 1)) + ", " + QuoteValue(mtbLQID.Text) + ");", false);
             }
 
-            var loopTo1 = lstLQFinishers.Items.Count - 1;
-            for (int i = 0; i <= loopTo1; i++)
+            for (int i = 0; i <= lstLQFinishers.Items.Count - 1; i++)
             {
                 string item = Conversions.ToString(lstLQFinishers.Items[i]);
                 mdlMain.ExecuteQuery("INSERT INTO `creature_quest_finisher` (`id`, `quest`) VALUES (" + QuoteValue(item.Substring(item.IndexOf("[") + 1, item.IndexOf("]") - item.IndexOf("[") - 1)) + ", " + QuoteValue(mtbLQID.Text) + ");", false);
             }
 
-            var loopTo2 = lstLQGStarters.Items.Count - 1;
-            for (int i = 0; i <= loopTo2; i++)
+            for (int i = 0; i <= lstLQGStarters.Items.Count - 1; i++)
             {
                 string item = Conversions.ToString(lstLQGStarters.Items[i]);
                 mdlMain.ExecuteQuery("INSERT INTO `gameobject_quest_starter` (`id`, `quest`) VALUES (" + QuoteValue(item.Substring(item.IndexOf("[") + 1, item.IndexOf("]") - item.IndexOf("[") - 1)) + ", " + QuoteValue(mtbLQID.Text) + ");", false);
             }
 
-            var loopTo3 = lstLQGFinishers.Items.Count - 1;
-            for (int i = 0; i <= loopTo3; i++)
+            for (int i = 0; i <= lstLQGFinishers.Items.Count - 1; i++)
             {
                 string item = Conversions.ToString(lstLQGFinishers.Items[i]);
                 mdlMain.ExecuteQuery("INSERT INTO `gameobject_quest_finisher` (`id`, `quest`) VALUES (" + QuoteValue(item.Substring(item.IndexOf("[") + 1, item.IndexOf("]") - item.IndexOf("[") - 1)) + ", " + QuoteValue(mtbLQID.Text) + ");", false);
             }
 
-            var loopTo4 = lstLQIStarters.Items.Count - 1;
-            for (int i = 0; i <= loopTo4; i++)
+            for (int i = 0; i <= lstLQIStarters.Items.Count - 1; i++)
             {
                 string item = Conversions.ToString(lstLQIStarters.Items[i]);
                 mdlMain.ExecuteQuery("UPDATE `items` SET `quest_id` = " + QuoteValue(mtbLQID.Text) + " WHERE `entry` = " + QuoteValue(item.Substring(item.IndexOf("[") + 1, item.IndexOf("]") - item.IndexOf("[") - 1)) + " LIMIT 1;", false);
@@ -372,8 +358,7 @@ namespace SelteNix
             }
             reader.Close();
             int i;
-            var loopTo = lsvLNVendors.Items.Count - 1;
-            for (i = 0; i <= loopTo; i++)
+            for (i = 0; i <= lsvLNVendors.Items.Count - 1; i++)
                 lsvLNVendors.Items[i].SubItems[1].Text = GetItemName(Conversions.ToLong(lsvLNVendors.Items[i].SubItems[0].Text));
             query = new MySql.Data.MySqlClient.MySqlCommand("SELECT `quest` FROM `creature_quest_starter` WHERE `id` = @id;", mdlMain.Connection);
             query.Parameters.AddWithValue("@id", mtbLNID.Text);
@@ -386,8 +371,7 @@ namespace SelteNix
                 }
             }
             reader.Close();
-            var loopTo1 = lstLNStart.Items.Count - 1;
-            for (i = 0; i <= loopTo1; i++)
+            for (i = 0; i <= lstLNStart.Items.Count - 1; i++)
                 lstLNStart.Items[i] = GetQuestName(Conversions.ToLong(lstLNStart.Items[i])) + " [" + Conversions.ToString(lstLNStart.Items[i]) + "]";
             query = new MySql.Data.MySqlClient.MySqlCommand("SELECT `quest` FROM `creature_quest_finisher` WHERE `id` = @id;", mdlMain.Connection);
             query.Parameters.AddWithValue("@id", mtbLNID.Text);
@@ -400,8 +384,7 @@ namespace SelteNix
                 }
             }
             reader.Close();
-            var loopTo2 = lstLNFinish.Items.Count - 1;
-            for (i = 0; i <= loopTo2; i++)
+            for (i = 0; i <= lstLNFinish.Items.Count - 1; i++)
                 lstLNFinish.Items[i] = GetQuestName(Conversions.ToLong(lstLNFinish.Items[i])) + " [" + Conversions.ToString(lstLNFinish.Items[i]) + "]";
             LNEditing();
         }
@@ -497,23 +480,20 @@ namespace SelteNix
         {
             mdlMain.ExecuteQuery("DELETE FROM `creature_quest_starter` WHERE `id` = " + QuoteValue(mtbLNID.Text) + ";", false);
             mdlMain.ExecuteQuery("DELETE FROM `creature_quest_finisher` WHERE `id` = " + QuoteValue(mtbLNID.Text) + ";", false);
-            var loopTo = lstLNStart.Items.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            for (int i = 0; i <= lstLNStart.Items.Count - 1; i++)
             {
                 string item = Conversions.ToString(lstLNStart.Items[i]);
                 mdlMain.ExecuteQuery("INSERT INTO `creature_quest_starter` (`id`, `quest`) VALUES (" + QuoteValue(mtbLNID.Text) + ", " + QuoteValue(item.Substring(item.IndexOf("[") + 1, item.IndexOf("]") - item.IndexOf("[") - 1)) + ");", false);
             }
 
-            var loopTo1 = lstLNFinish.Items.Count - 1;
-            for (int i = 0; i <= loopTo1; i++)
+            for (int i = 0; i <= lstLNFinish.Items.Count - 1; i++)
             {
                 string item = Conversions.ToString(lstLNFinish.Items[i]);
                 mdlMain.ExecuteQuery("INSERT INTO `creature_quest_finisher` (`id`, `quest`) VALUES (" + QuoteValue(mtbLNID.Text) + ", " + QuoteValue(item.Substring(item.IndexOf("[") + 1, item.IndexOf("]") - item.IndexOf("[") - 1)) + ");", false);
             }
 
             mdlMain.ExecuteQuery("DELETE FROM `vendors` WHERE `entry` = " + QuoteValue(mtbLNID.Text) + ";", false);
-            var loopTo2 = lsvLNVendors.Items.Count - 1;
-            for (int i = 0; i <= loopTo2; i++)
+            for (int i = 0; i <= lsvLNVendors.Items.Count - 1; i++)
                 mdlMain.ExecuteQuery("INSERT INTO `vendors` (`entry`, `item`, `amount`, `max_amount`, `inctime`, `extended_cost`) VALUES (" + QuoteValue(mtbLNID.Text) + ", " + QuoteValue(lsvLNVendors.Items[i].SubItems[0].Text) + ", " + QuoteValue(lsvLNVendors.Items[i].SubItems[2].Text) + ", " + QuoteValue(lsvLNVendors.Items[i].SubItems[3].Text) + ", " + QuoteValue(lsvLNVendors.Items[i].SubItems[4].Text) + ", " + QuoteValue(lsvLNVendors.Items[i].SubItems[5].Text) + ");", false);
             LNUnediting();
         }
@@ -658,8 +638,7 @@ namespace SelteNix
             }
             reader.Close();
             int i;
-            var loopTo = lsvLLContents.Items.Count - 1;
-            for (i = 0; i <= loopTo; i++)
+            for (i = 0; i <= lsvLLContents.Items.Count - 1; i++)
                 lsvLLContents.Items[i].SubItems[1].Text = GetItemName(Conversions.ToLong(lsvLLContents.Items[i].SubItems[0].Text));
 
             LLEditing();

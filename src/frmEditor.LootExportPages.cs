@@ -147,8 +147,7 @@ namespace SelteNix
 
 			//Save all items
 			int i = 0;
-			int loopTo = lsvLLContents.Items.Count - 1;
-			for (i = 0; i <= loopTo; i++) {
+			for (i = 0; i <= lsvLLContents.Items.Count - 1; i++) {
 				mySubItem = lsvLLContents.Items[i].SubItems;
 				mdlMain.ExecuteQuery("INSERT INTO `" + LinkerTable + "` (`entryid`, `itemid`, `percentchance`, `heroicpercentchance`, `mincount`, `maxcount`) VALUES ('" + MySqlHelper.EscapeString(mtbLLID.Text) + "', '" + MySqlHelper.EscapeString(mySubItem[0].Text) + "', '" + MySqlHelper.EscapeString(mySubItem[2].Text.Substring(0, mySubItem[2].Text.Length - 1)) + "', '" + MySqlHelper.EscapeString(mySubItem[3].Text.Substring(0, mySubItem[3].Text.Length - 1)) + "', '" + MySqlHelper.EscapeString(mySubItem[4].Text) + "', '" + MySqlHelper.EscapeString(mySubItem[5].Text) + "');");
 			}

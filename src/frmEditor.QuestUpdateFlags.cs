@@ -457,9 +457,7 @@ namespace SelteNix
             // on item 0 (don't show flags in context options)
             if (e.Index == 0 & e.NewValue == CheckState.Checked)
             {
-                int i = 1;
-                int loopTo = (clbFlags.Items.Count - 1);
-                for (i = 1; i <= loopTo; i++)
+                for (int i = 1; i <= clbFlags.Items.Count - 1; i++)
                     clbFlags.SetItemChecked(i, false);
             }
             else if (!(e.Index == 0) & e.NewValue == CheckState.Checked)
@@ -490,9 +488,7 @@ namespace SelteNix
                 // on item 0 (all classes)
                 if (e.Index == 0)
                 {
-                    int i = 1;
-                    int loopTo = (clbItemClasses.Items.Count - 1);
-                    for (i = 1; i <= loopTo; i++)
+                    for (int i = 1; i <= clbItemClasses.Items.Count - 1; i++)
                         clbItemClasses.SetItemChecked(i, e.NewValue == CheckState.Checked);
                 }
                 else if (!(e.Index == 0) & e.NewValue == CheckState.Unchecked)
@@ -527,9 +523,7 @@ namespace SelteNix
                 // on item 0 (all races)
                 if (e.Index == 0)
                 {
-                    int i = 1;
-                    int loopTo = (clbItemRaces.Items.Count - 1);
-                    for (i = 1; i <= loopTo; i++)
+                    for (int i = 1; i <= clbItemRaces.Items.Count - 1; i++)
                         clbItemRaces.SetItemChecked(i, e.NewValue == CheckState.Checked);
                 }
                 else if (e.Index == 1)
@@ -600,9 +594,7 @@ namespace SelteNix
             // on item 0 (don't show quest...)
             if (e.Index == 0 & e.NewValue == CheckState.Checked)
             {
-                int i = 1;
-                int loopTo = (clbQuestFlags.Items.Count - 1);
-                for (i = 1; i <= loopTo; i++)
+                for (int i = 1; i <= clbQuestFlags.Items.Count - 1; i++)
                     clbQuestFlags.SetItemChecked(i, false);
             }
             else if (!(e.Index == 0) & e.NewValue == CheckState.Checked)
@@ -630,9 +622,7 @@ namespace SelteNix
             // on item 0 (don't show quest...)
             if (e.Index == 0 & e.NewValue == CheckState.Checked)
             {
-                int i = 1;
-                int loopTo = (clbQuestSpecialFlags.Items.Count - 1);
-                for (i = 1; i <= loopTo; i++)
+                for (int i = 1; i <= clbQuestSpecialFlags.Items.Count - 1; i++)
                     clbQuestSpecialFlags.SetItemChecked(i, false);
             }
             else if (!(e.Index == 0) & e.NewValue == CheckState.Checked)

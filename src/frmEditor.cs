@@ -185,62 +185,58 @@ namespace SelteNix
         {
             int Pos;
             Field tDef = default(Field);
-            var loopTo = Container.Controls.Count - 1;
-            for (Pos = 0; Pos <= loopTo; Pos++)
+            for (Pos = 0; Pos <= Container.Controls.Count - 1; Pos++)
             {
-                var tCont = Container;
-                tDef.Name = tCont.Controls[Pos].Name;
-                tDef.Tag = tCont.Controls[Pos].Tag;
-                tDef.Text = tCont.Controls[Pos].Text;
+                tDef.Name = Container.Controls[Pos].Name;
+                tDef.Tag = Container.Controls[Pos].Tag;
+                tDef.Text = Container.Controls[Pos].Text;
                 tDef.Container = Container;
 
-                const bool matched = true;
-                if (matched == (tCont.Controls[Pos] is TextBox))
+                if (Container.Controls[Pos] is TextBox)
                 {
                     tDef.FieldType = Type.Textbox;
                     vCollection.Add(tDef);
                 }
-                else if (matched == (tCont.Controls[Pos] is MaskedTextBox))
+                else if (Container.Controls[Pos] is MaskedTextBox)
                 {
                     tDef.FieldType = Type.MaskedTextBox;
                     vCollection.Add(tDef);
                 }
-                else if (matched == (tCont.Controls[Pos] is ComboBox))
+                else if (Container.Controls[Pos] is ComboBox)
                 {
                     tDef.FieldType = Type.ComboBox;
-                    tDef.Value = ((ComboBox)tCont.Controls[Pos]).SelectedIndex;
+                    tDef.Value = ((ComboBox)Container.Controls[Pos]).SelectedIndex;
                     vCollection.Add(tDef);
                 }
-                else if (matched == (tCont.Controls[Pos] is CheckedListBox))
+                else if (Container.Controls[Pos] is CheckedListBox)
                 {
                     tDef.FieldType = Type.CheckedListBox;
-                    tDef.CheckedList = new bool[((CheckedListBox)tCont.Controls[Pos]).Items.Count - 1 + 1];
-                    var loopTo1 = ((CheckedListBox)tCont.Controls[Pos]).Items.Count - 1;
-                    for (int Item = 0; Item <= loopTo1; Item++)
-                        tDef.CheckedList[Item] = ((CheckedListBox)tCont.Controls[Pos]).GetItemChecked(Item);
+                    tDef.CheckedList = new bool[((CheckedListBox)Container.Controls[Pos]).Items.Count];
+                    for (int Item = 0; Item <= ((CheckedListBox)Container.Controls[Pos]).Items.Count - 1; Item++)
+                        tDef.CheckedList[Item] = ((CheckedListBox)Container.Controls[Pos]).GetItemChecked(Item);
                     vCollection.Add(tDef);
                 }
-                else if (matched == (tCont.Controls[Pos] is NumericUpDown))
+                else if (Container.Controls[Pos] is NumericUpDown)
                 {
                     tDef.FieldType = Type.Numric;
-                    tDef.Value = ((NumericUpDown)tCont.Controls[Pos]).Value;
+                    tDef.Value = ((NumericUpDown)Container.Controls[Pos]).Value;
                     vCollection.Add(tDef);
                 }
-                else if (matched == (tCont.Controls[Pos] is CheckBox))
+                else if (Container.Controls[Pos] is CheckBox)
                 {
                     tDef.FieldType = Type.CheckBox;
-                    tDef.Checked = ((CheckBox)tCont.Controls[Pos]).Checked;
+                    tDef.Checked = ((CheckBox)Container.Controls[Pos]).Checked;
                     vCollection.Add(tDef);
                 }
-                else if (matched == (tCont.Controls[Pos] is RadioButton))
+                else if (Container.Controls[Pos] is RadioButton)
                 {
                     tDef.FieldType = Type.RadioBox;
-                    tDef.Checked = ((RadioButton)tCont.Controls[Pos]).Checked;
+                    tDef.Checked = ((RadioButton)Container.Controls[Pos]).Checked;
                     vCollection.Add(tDef);
                 }
                 else
                 {
-                    DefaultRecursive(vCollection, tCont.Controls[Pos]);
+                    DefaultRecursive(vCollection, Container.Controls[Pos]);
                 }
             }
         }
@@ -284,8 +280,7 @@ namespace SelteNix
                             case Type.CheckedListBox:
                                 {
                                     mdlLists.Updating = true;
-                                    var loopTo1 = tField.CheckedList.Length - 1;
-                                    for (var n = 0; n <= loopTo1; n++)
+                                    for (var n = 0; n <= tField.CheckedList.Length - 1; n++)
                                         ((CheckedListBox)tcmp).SetItemChecked(n, tField.CheckedList[n]);
                                     mdlLists.Updating = false;
                                     break;
@@ -343,19 +338,16 @@ namespace SelteNix
             int Pos;
             for (Pos = 1; Pos <= 10; Pos++)
             {
-                tapItemStats.Controls["rabItemStats" + Conversions.ToString(Pos)].Tag = new object();
                 tapItemStats.Controls["rabItemStats" + Conversions.ToString(Pos)].Tag = "0|0";
             }
 
             for (Pos = 1; Pos <= 2; Pos++)
             {
-                tapItemWeapon.Controls["rabItemWeapon" + Conversions.ToString(Pos)].Tag = new object();
                 tapItemWeapon.Controls["rabItemWeapon" + Conversions.ToString(Pos)].Tag = "0|0|0";
             }
 
             for (Pos = 1; Pos <= 5; Pos++)
             {
-                tapItemSpells.Controls["rabItemSpell" + Conversions.ToString(Pos)].Tag = new object();
                 tapItemSpells.Controls["rabItemSpell" + Conversions.ToString(Pos)].Tag = "0|0|0|0|0|0";
             }
 
