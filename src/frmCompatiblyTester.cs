@@ -70,9 +70,7 @@ namespace SelteNix
 			MySqlDataReader Reader;
 			string Extra;
 
-			int intInterval = 0;
-			int intEnd = TablesNames.Length - 1;
-			for (int i = intInterval; i <= intEnd; i++)
+			for (int i = 0; i <= TablesNames.Length - 1; i++)
 			{
 				SQL = new MySqlCommand("show columns from `" + TablesNames[i].Replace("`", "``") + "`;", mdlMain.Connection);
 				Reader = SQL.ExecuteReader();
@@ -124,20 +122,17 @@ namespace SelteNix
 
 			//Load tables
 			FileReader = My.MyProject.Computer.FileSystem.OpenTextFileReader("data\\columns.dat");
-			int forEnd1 = Tables.Length - 1;
-			for (i = 0; i <= forEnd1; i++)
+			for (i = 0; i <= Tables.Length - 1; i++)
 				SetTable(i, Tables[i], ref FileReader);
 
 			FileReader.Close();
 
-			int forEnd2 = this.Tables.Length - 1;
-			for (i = 0; i <= forEnd2; i++)
+			for (i = 0; i <= this.Tables.Length - 1; i++)
 			{
-				int TableIndex = i;
-				this.Tables[TableIndex].Box.CheckState = CheckState.Indeterminate;
+				this.Tables[i].Box.CheckState = CheckState.Indeterminate;
 				// Once any table fails, Compatibly stays false.
-				Compatibly = Conversions.ToBoolean(Interaction.IIf(CheckTable(this.Tables[TableIndex].Name, this.Tables[TableIndex].Columns, ref  this.Tables[TableIndex].Problems), Compatibly, false));
-				this.Tables[TableIndex].Box.CheckState = CheckState.Checked;
+				Compatibly = Conversions.ToBoolean(Interaction.IIf(CheckTable(this.Tables[i].Name, this.Tables[i].Columns, ref  this.Tables[i].Problems), Compatibly, false));
+				this.Tables[i].Box.CheckState = CheckState.Checked;
 			}
 			lblE1.Text = "Test Completed.";
 			prbWorking.Style = ProgressBarStyle.Blocks;
@@ -235,10 +230,9 @@ namespace SelteNix
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ExceptionResult = ex;
 				Clipboard.Clear();
-				Clipboard.SetText(ExceptionResult.Message);
-				Interaction.MsgBox("Error occured while scanning the database (error copied to clipboard):" + ExceptionResult.Message + "\r\n" + "Your database can't be fixed automatically, please update it manually.\r\n(Table: `" + TableName + "`)", MsgBoxStyle.Critical);
+				Clipboard.SetText(ex.Message);
+				Interaction.MsgBox("Error occured while scanning the database (error copied to clipboard):" + ex.Message + "\r\n" + "Your database can't be fixed automatically, please update it manually.\r\n(Table: `" + TableName + "`)", MsgBoxStyle.Critical);
 				ProjectData.EndApp();
 				ProjectData.ClearProjectError();
 			}
@@ -292,9 +286,7 @@ namespace SelteNix
 			// proceeds without asking.
 			if (AskType && Interaction.MsgBox("Fixing will change also columns types. Changing types can sometimes cause problems. Its recommended to try and run ADE without fixing, and if its not working, BACK UP the database and try to use the fixer." + "\r\n" + "Are you sure you want to fix?", MsgBoxStyle.Question | MsgBoxStyle.YesNo, "Compatibly Tester") == MsgBoxResult.No)
 				return;
-			int TableIndex = 0;
-			int forEnd = Tables.Length - 1;
-			for (TableIndex = 0; TableIndex <= forEnd; TableIndex++)
+			for (int TableIndex = 0; TableIndex <= Tables.Length - 1; TableIndex++)
 				FixProblems(Tables[TableIndex].Problems, Tables[TableIndex].Name);
 			EndClose = false;
 			My.MyProject.Forms.frmEditor.Show();

@@ -2,7 +2,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace SelteNix
@@ -72,7 +71,7 @@ namespace SelteNix
 						else if (DisplayField != null)
 						{
 							mySqlDataReader.Read();
-							DisplayField.Text = Conversions.ToString(mySqlDataReader.GetInt64(Conversions.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(Male, "male_displayid", "female_displayid")))));
+							DisplayField.Text = Conversions.ToString(mySqlDataReader.GetInt64(Conversions.ToString(Interaction.IIf(Male, "male_displayid", "female_displayid"))));
 							mySqlDataReader.Close();
 							Close();
 						}
@@ -182,7 +181,7 @@ namespace SelteNix
 		private void btnSearch_Click(object sender, EventArgs e)
 		{
 			lstResults.Items.Clear();
-			MySqlCommand mySqlCommand = new MySqlCommand("SELECT `entry`, `name` FROM `creature_names` WHERE `name` LIKE @name" + Conversions.ToString(RuntimeHelpers.GetObjectValue(Interaction.IIf(chkLimit.Checked, " LIMIT 100", ""))) + ";", mdlMain.Connection);
+			MySqlCommand mySqlCommand = new MySqlCommand("SELECT `entry`, `name` FROM `creature_names` WHERE `name` LIKE @name" + Conversions.ToString(Interaction.IIf(chkLimit.Checked, " LIMIT 100", "")) + ";", mdlMain.Connection);
 			mySqlCommand.Parameters.AddWithValue("@name", "%" + txtName.Text + "%");
 			MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();
 			while (mySqlDataReader.Read())
