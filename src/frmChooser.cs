@@ -173,17 +173,17 @@ namespace SelteNix
 			set
 			{
 				EventHandler eventHandler = lstResults_SelectedIndexChanged;
-				EventHandler eventHandler1 = lstResults_DoubleClick;
+				EventHandler doubleClickHandler = lstResults_DoubleClick;
 				if (_lstResults != null)
 				{
 					_lstResults.SelectedIndexChanged -= eventHandler;
-					_lstResults.DoubleClick -= eventHandler1;
+					_lstResults.DoubleClick -= doubleClickHandler;
 				}
 				_lstResults = value;
 				if (_lstResults != null)
 				{
 					_lstResults.SelectedIndexChanged += eventHandler;
-					_lstResults.DoubleClick += eventHandler1;
+					_lstResults.DoubleClick += doubleClickHandler;
 				}
 			}
 		}

@@ -498,16 +498,16 @@ namespace SelteNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler obj = btnFix_Click;
+				System.EventHandler eventHandler = btnFix_Click;
 				if (_btnFix != null)
 				{
-					_btnFix.Click -= obj;
+					_btnFix.Click -= eventHandler;
 				}
 
 				_btnFix = value;
 				if (_btnFix != null)
 				{
-					_btnFix.Click += obj;
+					_btnFix.Click += eventHandler;
 				}
 			}
 		}
@@ -524,16 +524,16 @@ namespace SelteNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler obj = btnExit_Click;
+				System.EventHandler eventHandler = btnExit_Click;
 				if (_btnExit != null)
 				{
-					_btnExit.Click -= obj;
+					_btnExit.Click -= eventHandler;
 				}
 
 				_btnExit = value;
 				if (_btnExit != null)
 				{
-					_btnExit.Click += obj;
+					_btnExit.Click += eventHandler;
 				}
 			}
 		}
@@ -726,16 +726,16 @@ namespace SelteNix
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler obj = btnRun_Click;
+				System.EventHandler eventHandler = btnRun_Click;
 				if (_btnRun != null)
 				{
-					_btnRun.Click -= obj;
+					_btnRun.Click -= eventHandler;
 				}
 
 				_btnRun = value;
 				if (_btnRun != null)
 				{
-					_btnRun.Click += obj;
+					_btnRun.Click += eventHandler;
 				}
 			}
 		}

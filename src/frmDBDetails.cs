@@ -258,15 +258,15 @@ namespace SelteNix
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = btnExit_Click;
+				EventHandler eventHandler = btnExit_Click;
 				if (_btnExit != null)
 				{
-					_btnExit.Click -= value2;
+					_btnExit.Click -= eventHandler;
 				}
 				_btnExit = value;
 				if (_btnExit != null)
 				{
-					_btnExit.Click += value2;
+					_btnExit.Click += eventHandler;
 				}
 			}
 		}
@@ -282,15 +282,15 @@ namespace SelteNix
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = btnOk_Click;
+				EventHandler eventHandler = btnOk_Click;
 				if (_btnOk != null)
 				{
-					_btnOk.Click -= value2;
+					_btnOk.Click -= eventHandler;
 				}
 				_btnOk = value;
 				if (_btnOk != null)
 				{
-					_btnOk.Click += value2;
+					_btnOk.Click += eventHandler;
 				}
 			}
 		}
@@ -306,15 +306,15 @@ namespace SelteNix
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = txtPort_Leave;
+				EventHandler eventHandler = txtPort_Leave;
 				if (_txtPort != null)
 				{
-					_txtPort.Leave -= value2;
+					_txtPort.Leave -= eventHandler;
 				}
 				_txtPort = value;
 				if (_txtPort != null)
 				{
-					_txtPort.Leave += value2;
+					_txtPort.Leave += eventHandler;
 				}
 			}
 		}
@@ -369,15 +369,15 @@ namespace SelteNix
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = btnDelete_Click;
+				EventHandler eventHandler = btnDelete_Click;
 				if (_btnDelete != null)
 				{
-					_btnDelete.Click -= value2;
+					_btnDelete.Click -= eventHandler;
 				}
 				_btnDelete = value;
 				if (_btnDelete != null)
 				{
-					_btnDelete.Click += value2;
+					_btnDelete.Click += eventHandler;
 				}
 			}
 		}
@@ -393,15 +393,15 @@ namespace SelteNix
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = chkComp_CheckedChanged;
+				EventHandler eventHandler = chkComp_CheckedChanged;
 				if (_chkComp != null)
 				{
-					_chkComp.CheckedChanged -= value2;
+					_chkComp.CheckedChanged -= eventHandler;
 				}
 				_chkComp = value;
 				if (_chkComp != null)
 				{
-					_chkComp.CheckedChanged += value2;
+					_chkComp.CheckedChanged += eventHandler;
 				}
 			}
 		}
@@ -447,15 +447,15 @@ namespace SelteNix
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = lblFound_Click;
+				EventHandler eventHandler = lblFound_Click;
 				if (_lblFound != null)
 				{
-					_lblFound.Click -= value2;
+					_lblFound.Click -= eventHandler;
 				}
 				_lblFound = value;
 				if (_lblFound != null)
 				{
-					_lblFound.Click += value2;
+					_lblFound.Click += eventHandler;
 				}
 			}
 		}
@@ -471,15 +471,15 @@ namespace SelteNix
 			[DebuggerNonUserCode]
 			set
 			{
-				LinkLabelLinkClickedEventHandler value2 = lbnDownload_LinkClicked;
+				LinkLabelLinkClickedEventHandler eventHandler = lbnDownload_LinkClicked;
 				if (_lbnDownload != null)
 				{
-					_lbnDownload.LinkClicked -= value2;
+					_lbnDownload.LinkClicked -= eventHandler;
 				}
 				_lbnDownload = value;
 				if (_lbnDownload != null)
 				{
-					_lbnDownload.LinkClicked += value2;
+					_lbnDownload.LinkClicked += eventHandler;
 				}
 			}
 		}
@@ -495,15 +495,15 @@ namespace SelteNix
 			[DebuggerNonUserCode]
 			set
 			{
-				DoWorkEventHandler value2 = bgwCheck_DoWork;
+				DoWorkEventHandler eventHandler = bgwCheck_DoWork;
 				if (_bgwCheck != null)
 				{
-					_bgwCheck.DoWork -= value2;
+					_bgwCheck.DoWork -= eventHandler;
 				}
 				_bgwCheck = value;
 				if (_bgwCheck != null)
 				{
-					_bgwCheck.DoWork += value2;
+					_bgwCheck.DoWork += eventHandler;
 				}
 			}
 		}
@@ -519,15 +519,15 @@ namespace SelteNix
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = btnImport_Click;
+				EventHandler eventHandler = btnImport_Click;
 				if (_btnImport != null)
 				{
-					_btnImport.Click -= value2;
+					_btnImport.Click -= eventHandler;
 				}
 				_btnImport = value;
 				if (_btnImport != null)
 				{
-					_btnImport.Click += value2;
+					_btnImport.Click += eventHandler;
 				}
 			}
 		}

@@ -269,18 +269,18 @@ namespace SelteNix
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = lstResults_SelectedIndexChanged;
-				EventHandler value3 = lstResults_DoubleClick;
+				EventHandler eventHandler = lstResults_SelectedIndexChanged;
+				EventHandler doubleClickHandler = lstResults_DoubleClick;
 				if (_lstResults != null)
 				{
-					_lstResults.SelectedIndexChanged -= value2;
-					_lstResults.DoubleClick -= value3;
+					_lstResults.SelectedIndexChanged -= eventHandler;
+					_lstResults.DoubleClick -= doubleClickHandler;
 				}
 				_lstResults = value;
 				if (_lstResults != null)
 				{
-					_lstResults.SelectedIndexChanged += value2;
-					_lstResults.DoubleClick += value3;
+					_lstResults.SelectedIndexChanged += eventHandler;
+					_lstResults.DoubleClick += doubleClickHandler;
 				}
 			}
 		}
