@@ -225,9 +225,9 @@ namespace SelteNix
 				if (Operators.CompareString(FIELDTEXT.Substring(FIELDTEXT.Length - 1, 1), "%", false) == 0) {
 					FIELDTEXT = FIELDTEXT.Substring(0, FIELDTEXT.Length - 1);
 				}
-				decimal FIELDINT = Conversions.ToDecimal(FIELDTEXT);
+				decimal FIELDVALUE = Conversions.ToDecimal(FIELDTEXT);
 				
-				FIELD.Text = Conversions.ToString(FIELDINT) + "%";
+				FIELD.Text = Conversions.ToString(FIELDVALUE) + "%";
 			}
 			catch (Exception) {
 				//Percent conversion failed.

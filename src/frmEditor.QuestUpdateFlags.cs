@@ -229,16 +229,16 @@ namespace SelteNix
             if (chkQuestMob1.Checked)
             {
                 Enabled = false;
-                var withBlock = new frmNPCChooser();
-                withBlock.Field = mtbQuestMob1;
-                withBlock.Show(this);
+                var Chooser = new frmNPCChooser();
+                Chooser.Field = mtbQuestMob1;
+                Chooser.Show(this);
             }
             else
             {
                 Enabled = false;
-                var withBlock = new frmGOChooser();
-                withBlock.Field = mtbQuestMob1;
-                withBlock.Show(this);
+                var Chooser = new frmGOChooser();
+                Chooser.Field = mtbQuestMob1;
+                Chooser.Show(this);
             }
         }
 
@@ -247,16 +247,16 @@ namespace SelteNix
             if (chkQuestMob2.Checked)
             {
                 Enabled = false;
-                var withBlock = new frmNPCChooser();
-                withBlock.Field = mtbQuestMob2;
-                withBlock.Show(this);
+                var Chooser = new frmNPCChooser();
+                Chooser.Field = mtbQuestMob2;
+                Chooser.Show(this);
             }
             else
             {
                 Enabled = false;
-                var withBlock = new frmGOChooser();
-                withBlock.Field = mtbQuestMob2;
-                withBlock.Show(this);
+                var Chooser = new frmGOChooser();
+                Chooser.Field = mtbQuestMob2;
+                Chooser.Show(this);
             }
         }
 
@@ -265,16 +265,16 @@ namespace SelteNix
             if (chkQuestMob3.Checked)
             {
                 Enabled = false;
-                var withBlock = new frmNPCChooser();
-                withBlock.Field = mtbQuestMob3;
-                withBlock.Show(this);
+                var Chooser = new frmNPCChooser();
+                Chooser.Field = mtbQuestMob3;
+                Chooser.Show(this);
             }
             else
             {
                 Enabled = false;
-                var withBlock = new frmGOChooser();
-                withBlock.Field = mtbQuestMob3;
-                withBlock.Show(this);
+                var Chooser = new frmGOChooser();
+                Chooser.Field = mtbQuestMob3;
+                Chooser.Show(this);
             }
         }
 
@@ -283,16 +283,16 @@ namespace SelteNix
             if (chkQuestMob4.Checked)
             {
                 Enabled = false;
-                var withBlock = new frmNPCChooser();
-                withBlock.Field = mtbQuestMob4;
-                withBlock.Show(this);
+                var Chooser = new frmNPCChooser();
+                Chooser.Field = mtbQuestMob4;
+                Chooser.Show(this);
             }
             else
             {
                 Enabled = false;
-                var withBlock = new frmGOChooser();
-                withBlock.Field = mtbQuestMob4;
-                withBlock.Show(this);
+                var Chooser = new frmGOChooser();
+                Chooser.Field = mtbQuestMob4;
+                Chooser.Show(this);
             }
         }
 
@@ -304,57 +304,57 @@ namespace SelteNix
         private void btnItemChooseQuest_Click(object sender, EventArgs e)
         {
             Enabled = false;
-            var withBlock = new frmQuestChooser();
-            withBlock.Field = mtbItemQuest;
-            withBlock.Show(this);
+            var Chooser = new frmQuestChooser();
+            Chooser.Field = mtbItemQuest;
+            Chooser.Show(this);
         }
 
         private void btnQuestPrev_Click(object sender, EventArgs e)
         {
             Enabled = false;
-            var withBlock = new frmQuestChooser();
-            withBlock.Field = mtbQuestPrevQ;
-            withBlock.Show(this);
+            var Chooser = new frmQuestChooser();
+            Chooser.Field = mtbQuestPrevQ;
+            Chooser.Show(this);
         }
 
         private void btnQuestNext_Click(object sender, EventArgs e)
         {
             Enabled = false;
-            var withBlock = new frmQuestChooser();
-            withBlock.Field = mtbQuestNextQ;
-            withBlock.Show(this);
+            var Chooser = new frmQuestChooser();
+            Chooser.Field = mtbQuestNextQ;
+            Chooser.Show(this);
         }
 
         private void btnQuestReq1_Click(object sender, EventArgs e)
         {
             Enabled = false;
-            var withBlock = new frmQuestChooser();
-            withBlock.Field = mtbQuestReq1;
-            withBlock.Show(this);
+            var Chooser = new frmQuestChooser();
+            Chooser.Field = mtbQuestReq1;
+            Chooser.Show(this);
         }
 
         private void btnQuestReq2_Click(object sender, EventArgs e)
         {
             Enabled = false;
-            var withBlock = new frmQuestChooser();
-            withBlock.Field = mtbQuestReq2;
-            withBlock.Show(this);
+            var Chooser = new frmQuestChooser();
+            Chooser.Field = mtbQuestReq2;
+            Chooser.Show(this);
         }
 
         private void btnQuestReq3_Click(object sender, EventArgs e)
         {
             Enabled = false;
-            var withBlock = new frmQuestChooser();
-            withBlock.Field = mtbQuestReq3;
-            withBlock.Show(this);
+            var Chooser = new frmQuestChooser();
+            Chooser.Field = mtbQuestReq3;
+            Chooser.Show(this);
         }
 
         private void btnQuestReq4_Click(object sender, EventArgs e)
         {
             Enabled = false;
-            var withBlock = new frmQuestChooser();
-            withBlock.Field = mtbQuestReq4;
-            withBlock.Show(this);
+            var Chooser = new frmQuestChooser();
+            Chooser.Field = mtbQuestReq4;
+            Chooser.Show(this);
         }
 
         private void btnQuestSource_Click(object sender, EventArgs e)
