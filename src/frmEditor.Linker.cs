@@ -564,61 +564,41 @@ namespace SelteNix
                 return;
             }
 
-            switch (true)
+            if (radLLCreature.Checked)
             {
-                case true when radLLCreature.Checked:
-                    {
-                        LinkerTable = "loot_creatures";
-                        break;
-                    }
-
-                case true when radLLDisenchanting.Checked:
-                    {
-                        LinkerTable = "loot_disenchanting";
-                        break;
-                    }
-
-                case true when radLLFishing.Checked:
-                    {
-                        LinkerTable = "loot_fishing";
-                        break;
-                    }
-
-                case true when radLLGO.Checked:
-                    {
-                        LinkerTable = "loot_gameobjects";
-                        break;
-                    }
-
-                case true when radLLItems.Checked:
-                    {
-                        LinkerTable = "loot_items";
-                        break;
-                    }
-
-                case true when radLLMilling.Checked:
-                    {
-                        LinkerTable = "loot_milling";
-                        break;
-                    }
-
-                case true when radLLPickPocketing.Checked:
-                    {
-                        LinkerTable = "loot_pickpocketing";
-                        break;
-                    }
-
-                case true when radLLProspecting.Checked:
-                    {
-                        LinkerTable = "loot_prospecting";
-                        break;
-                    }
-
-                case true when radLLSkinning.Checked:
-                    {
-                        LinkerTable = "loot_skinning";
-                        break;
-                    }
+                LinkerTable = "loot_creatures";
+            }
+            else if (radLLDisenchanting.Checked)
+            {
+                LinkerTable = "loot_disenchanting";
+            }
+            else if (radLLFishing.Checked)
+            {
+                LinkerTable = "loot_fishing";
+            }
+            else if (radLLGO.Checked)
+            {
+                LinkerTable = "loot_gameobjects";
+            }
+            else if (radLLItems.Checked)
+            {
+                LinkerTable = "loot_items";
+            }
+            else if (radLLMilling.Checked)
+            {
+                LinkerTable = "loot_milling";
+            }
+            else if (radLLPickPocketing.Checked)
+            {
+                LinkerTable = "loot_pickpocketing";
+            }
+            else if (radLLProspecting.Checked)
+            {
+                LinkerTable = "loot_prospecting";
+            }
+            else if (radLLSkinning.Checked)
+            {
+                LinkerTable = "loot_skinning";
             }
 
             var query = new MySql.Data.MySqlClient.MySqlCommand("SELECT `itemid`, `percentchance`, `heroicpercentchance`, `mincount`, `maxcount` FROM `" + LinkerTable + "` WHERE `entryid` = @entry;", mdlMain.Connection);

@@ -179,10 +179,7 @@ namespace SelteNix
                                 break;
                             }
                             r.Close();
-                            checked
-                            {
-                                i++;
-                            };
+                            i++;
                         }
                         while (100000 >= i);
                         step = 7;
