@@ -327,8 +327,6 @@ namespace SelteNix
 		{
 			if (mtbPageID.Text == "")
 				return;
-			
-			frmEditor editor = SelteNix.My.MyProject.Forms.frmEditor;
 
 			MySqlCommand comm = new MySqlCommand("SELECT `entry` FROM `itempages` WHERE `entry` = @entry LIMIT 1;", mdlMain.Connection);
 			comm.Parameters.AddWithValue("@entry", mtbPageID.Text);
@@ -343,8 +341,6 @@ namespace SelteNix
 					reader.Close();
 				Microsoft.VisualBasic.Interaction.MsgBox("No Page found with this ID.", Microsoft.VisualBasic.MsgBoxStyle.Information, "Page Chooser");
 			}
-
-			editor = null;
 		}
 
 		public System.Windows.Forms.MaskedTextBox Field;
