@@ -304,7 +304,7 @@ namespace SelteNix
 								break;
 							}
 							r.Close();
-							i = checked(i + 1);
+							i++;
 						}
 						while (100000 >= i);
 					}

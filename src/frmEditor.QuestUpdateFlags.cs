@@ -533,7 +533,7 @@ namespace SelteNix
                     do
                     {
                         clbItemRaces.SetItemChecked(i, e.NewValue == CheckState.Checked);
-                        i = checked(i + 1);
+                        i++;
                     }
                     while (6 >= i);
                 }
@@ -547,7 +547,7 @@ namespace SelteNix
                     do
                     {
                         clbItemRaces.SetItemChecked(i, e.NewValue == CheckState.Checked);
-                        i = checked(i + 1);
+                        i++;
                     }
                     while (12 >= i);
                 }
