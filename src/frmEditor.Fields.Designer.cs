@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;
 using System.Windows.Forms;
 
